@@ -17,6 +17,17 @@ public class DataProcess
     public string GetKeywordData(string sReadBuff, string sTarget)
     {
         string ReturnData = string.Empty;
+        string[] DataRow = sReadBuff.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+
+        foreach (string row in DataRow)
+        {
+            int index = row.IndexOf(':');
+            if (row.Contains(sTarget) && index >= 0)
+            {
+                ReturnData = row.Substring(index + 1).Trim();
+                break;
+            }
+        }
         return ReturnData;
     }
 

@@ -29,7 +29,7 @@ namespace Torvanor.ManageTool
                 }
             }
         }
-        public CommandStatus Status = CommandStatus.onRunning;
+        public CommandStatus Status = CommandStatus.Executing;
         public string Text = "";
         public string SendTime = "";
         public string Result = "N/A";
