@@ -25,13 +25,69 @@ namespace Torvanor.ManageTool
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.LV_Commands = new System.Windows.Forms.ListView();
+            this.columnCommand = new System.Windows.Forms.ColumnHeader();
+            this.columnName = new System.Windows.Forms.ColumnHeader();
+            this.splitter1 = new System.Windows.Forms.Splitter();
+            this.panelPage = new System.Windows.Forms.Panel();
+            this.TB_CommandLines = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
+            // 
+            // LV_Commands
+            // 
+            this.LV_Commands.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.columnCommand,
+            this.columnName});
+            this.LV_Commands.Dock = System.Windows.Forms.DockStyle.Left;
+            this.LV_Commands.FullRowSelect = true;
+            this.LV_Commands.HideSelection = false;
+            this.LV_Commands.MultiSelect = false;
+            this.LV_Commands.Name = "LV_Commands";
+            this.LV_Commands.Size = new System.Drawing.Size(300, 700);
+            this.LV_Commands.TabIndex = 0;
+            this.LV_Commands.View = System.Windows.Forms.View.Details;
+            this.LV_Commands.SelectedIndexChanged += new System.EventHandler(this.LV_Commands_SelectedIndexChanged);
+            // 
+            // columnCommand
+            // 
+            this.columnCommand.Text = "Command";
+            this.columnCommand.Width = 70;
+            // 
+            // columnName
+            // 
+            this.columnName.Text = "Name";
+            this.columnName.Width = 225;
+            // 
+            // splitter1
+            // 
+            this.splitter1.Name = "splitter1";
+            this.splitter1.TabStop = false;
+            // 
+            // panelPage
+            // 
+            this.panelPage.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelPage.Name = "panelPage";
+            this.panelPage.TabIndex = 1;
+            // 
+            // TB_CommandLines
+            // 
+            this.TB_CommandLines.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.TB_CommandLines.Multiline = true;
+            this.TB_CommandLines.Name = "TB_CommandLines";
+            this.TB_CommandLines.ReadOnly = true;
+            this.TB_CommandLines.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.TB_CommandLines.Size = new System.Drawing.Size(724, 80);
+            this.TB_CommandLines.TabIndex = 2;
             // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1024, 700);
+            this.ClientSize = new System.Drawing.Size(1100, 680);
+            this.Controls.Add(this.panelPage);
+            this.Controls.Add(this.TB_CommandLines);
+            this.Controls.Add(this.splitter1);
+            this.Controls.Add(this.LV_Commands);
             this.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -40,5 +96,12 @@ namespace Torvanor.ManageTool
         }
 
         #endregion
+
+        private System.Windows.Forms.ListView LV_Commands;
+        private System.Windows.Forms.ColumnHeader columnCommand;
+        private System.Windows.Forms.ColumnHeader columnName;
+        private System.Windows.Forms.Splitter splitter1;
+        private System.Windows.Forms.Panel panelPage;
+        private System.Windows.Forms.TextBox TB_CommandLines;
     }
 }

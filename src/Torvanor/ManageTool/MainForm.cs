@@ -1,14 +1,26 @@
 using System;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Torvanor.ManageTool
 {
     /// <summary>
-    /// The main window. StartupWindow shows as the splash while the window is built.
+    /// The main window: the list of command pages on the left, the chosen page on the right and
+    /// its AT command lines under it. StartupWindow shows as the splash while the window is built.
     /// </summary>
     public partial class MainForm : Form
     {
         private StartupWindow startupWindow;
+        private Welcome welcome;
+
+        /// <summary>
+        /// The command pages in the order of the list.
+        /// </summary>
+        internal List<UCcommand> CommandPages = new List<UCcommand>();
+
+        private UCcommand currentPage;
 
         public MainForm()
         {
@@ -19,9 +31,97 @@ namespace Torvanor.ManageTool
             InitializeComponent();
             this.Text = string.Format("{0} V{1}.{2}.{3}", Program.SOFTWARE_NAME, Program.SOFTWARE_VER,
                 Program.SOFTWARE_BUILD, Program.SOFTWARE_REV);
+            LoadPages();
 
             // The splash closes itself on a later tick of its own timer.
             startupWindow.RequestClose = true;
+        }
+
+        /// <summary>
+        /// Creates Welcome and every command page once and lists them.
+        /// </summary>
+        private void LoadPages()
+        {
+            welcome = new Welcome();
+            welcome.Dock = DockStyle.Fill;
+            LV_Commands.Items.Add(new ListViewItem(new string[] { "Welcome", "" }));
+
+            UCcommand[] pages = { new GTABC(), new GTBSI(), new GTCFG(), new GTDOG(), new GTFVR(), new GTGLM(),
+                new GTLSA(), new GTLTA(), new GTNMD(), new GTNTS(), new GTPCC(), new GTPDS(), new GTPIN(),
+                new GTSRI(), new GTSVR(), new GTTEM(), new GTWLT() };
+            foreach (UCcommand page in pages)
+            {
+                // The pages compare notified subjects with their Text.
+                page.Text = page.Name;
+                page.Dock = DockStyle.Fill;
+                page.CommandContextChanged += Page_CommandContextChanged;
+                page.NotifyRequested += Notify;
+                CommandPages.Add(page);
+                LV_Commands.Items.Add(new ListViewItem(new string[] { page.Text, page.CommandName }));
+            }
+            ShowPage(null);
+        }
+
+        /// <summary>
+        /// Shows a command page on the right, or Welcome for null.
+        /// </summary>
+        internal void ShowPage(UCcommand page)
+        {
+            currentPage = page;
+            panelPage.Controls.Clear();
+            panelPage.Controls.Add(page == null ? (Control)welcome : page);
+            RefreshCommandLines();
+        }
+
+        private void RefreshCommandLines()
+        {
+            TB_CommandLines.Text = (currentPage == null) ? "" : string.Join("\r\n", currentPage.GetCommandList());
+        }
+
+        private void LV_Commands_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (LV_Commands.SelectedIndices.Count == 1)
+            {
+                int index = LV_Commands.SelectedIndices[0];
+                ShowPage(index == 0 ? null : CommandPages[index - 1]);
+            }
+        }
+
+        private void Page_CommandContextChanged(object[] info, EventArgs e)
+        {
+            if (currentPage != null && currentPage.Text.Equals(info[0]))
+            {
+                RefreshCommandLines();
+            }
+        }
+
+        /// <summary>
+        /// Passes a page's notification on to every page. For GTFVR the content
+        /// "commands;GTGEO;geo ids" becomes the MD5 of the listed pages' command lines.
+        /// </summary>
+        public void Notify(string subject, string content)
+        {
+            if (subject == "GTFVR")
+            {
+                List<string> lines = new List<string>();
+                foreach (string name in content.Split(';')[0].Split(','))
+                {
+                    UCcommand page = CommandPages.Find(p => p.Text == name);
+                    if (page != null && name != "GTFVR")
+                    {
+                        lines.AddRange(page.GetCommandList());
+                    }
+                }
+                using (MD5 md5 = MD5.Create())
+                {
+                    byte[] hash = md5.ComputeHash(Encoding.ASCII.GetBytes(string.Join("\r\n", lines)));
+                    content = BitConverter.ToString(hash).Replace("-", "");
+                }
+            }
+            foreach (UCcommand page in CommandPages)
+            {
+                page.Notified(subject, content);
+            }
         }
     }
 }
