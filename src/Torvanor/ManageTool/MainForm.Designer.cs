@@ -31,7 +31,47 @@ namespace Torvanor.ManageTool
             this.splitter1 = new System.Windows.Forms.Splitter();
             this.panelPage = new System.Windows.Forms.Panel();
             this.TB_CommandLines = new System.Windows.Forms.TextBox();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.TSMI_File = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_SaveConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_ImportConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_Exit = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSMI_File});
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.TabIndex = 3;
+            // 
+            // TSMI_File
+            // 
+            this.TSMI_File.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSMI_SaveConfiguration,
+            this.TSMI_ImportConfiguration,
+            this.TSMI_Exit});
+            this.TSMI_File.Name = "TSMI_File";
+            this.TSMI_File.Text = "&File";
+            // 
+            // TSMI_SaveConfiguration
+            // 
+            this.TSMI_SaveConfiguration.Name = "TSMI_SaveConfiguration";
+            this.TSMI_SaveConfiguration.Text = "&Save Configuration...";
+            this.TSMI_SaveConfiguration.Click += new System.EventHandler(this.TSMI_SaveConfiguration_Click);
+            // 
+            // TSMI_ImportConfiguration
+            // 
+            this.TSMI_ImportConfiguration.Name = "TSMI_ImportConfiguration";
+            this.TSMI_ImportConfiguration.Text = "&Import Configuration...";
+            this.TSMI_ImportConfiguration.Click += new System.EventHandler(this.TSMI_ImportConfiguration_Click);
+            // 
+            // TSMI_Exit
+            // 
+            this.TSMI_Exit.Name = "TSMI_Exit";
+            this.TSMI_Exit.Text = "E&xit";
+            this.TSMI_Exit.Click += new System.EventHandler(this.TSMI_Exit_Click);
             // 
             // LV_Commands
             // 
@@ -88,9 +128,13 @@ namespace Torvanor.ManageTool
             this.Controls.Add(this.TB_CommandLines);
             this.Controls.Add(this.splitter1);
             this.Controls.Add(this.LV_Commands);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
             this.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -103,5 +147,10 @@ namespace Torvanor.ManageTool
         private System.Windows.Forms.Splitter splitter1;
         private System.Windows.Forms.Panel panelPage;
         private System.Windows.Forms.TextBox TB_CommandLines;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_File;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_SaveConfiguration;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_ImportConfiguration;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_Exit;
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
@@ -93,6 +94,92 @@ namespace Torvanor.ManageTool
             {
                 RefreshCommandLines();
             }
+        }
+
+        /// <summary>
+        /// Writes one AT command a line: for every page in the list order, the lines the user
+        /// changed or imported. GTFVR's line is written in its file form, with its masks.
+        /// </summary>
+        internal void SaveConfiguration(string path)
+        {
+            List<string> lines = new List<string>();
+            foreach (UCcommand page in CommandPages)
+            {
+                foreach (string line in page.GetUpdatedCommandList())
+                {
+                    if (line != null)
+                    {
+                        lines.Add(page is GTFVR ? page.AccessibleDescription : line);
+                    }
+                }
+            }
+            File.WriteAllLines(path, lines);
+        }
+
+        /// <summary>
+        /// Gives each line AT+GTxxx=... of the file to the page GTxxx. Returns the lines that
+        /// found no page or that their page refused.
+        /// </summary>
+        internal List<string> ImportConfiguration(string path)
+        {
+            List<string> failed = new List<string>();
+            foreach (string line in File.ReadAllLines(path))
+            {
+                if (line.Trim().Length == 0)
+                {
+                    continue;
+                }
+                int index = line.IndexOf('=');
+                string name = (line.StartsWith("AT+") && index > 3) ? line.Substring(3, index - 3) : "";
+                UCcommand page = CommandPages.Find(p => p.Text == name);
+                if (page == null || !page.SetCommandText(line.Trim(), Program.strConfigFile))
+                {
+                    failed.Add(line);
+                }
+            }
+            RefreshCommandLines();
+            return failed;
+        }
+
+        private void TSMI_SaveConfiguration_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = string.Format("Configuration (*.{0})|*.{0}", Program.strFileSuffix);
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    try
+                    {
+                        SaveConfiguration(dialog.FileName);
+                        new GVMessageBox("The configuration was saved.", "Save Configuration", true).ShowDialog(this);
+                    }
+                    catch (Exception ex)
+                    {
+                        Program.WriteSystemLog(ex);
+                        new GVMessageBox("The configuration could not be saved: " + ex.Message, "Save Configuration", false).ShowDialog(this);
+                    }
+                }
+            }
+        }
+
+        private void TSMI_ImportConfiguration_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = string.Format("Configuration (*.{0})|*.{0}", Program.strFileSuffix);
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    List<string> failed = ImportConfiguration(dialog.FileName);
+                    string message = (failed.Count == 0) ? "The configuration was imported."
+                        : "These lines could not be imported:\r\n" + string.Join("\r\n", failed);
+                    new GVMessageBox(message, "Import Configuration", failed.Count == 0).ShowDialog(this);
+                }
+            }
+        }
+
+        private void TSMI_Exit_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Windows.Forms;
 
 namespace Torvanor.Windows.Forms
@@ -50,22 +51,33 @@ namespace Torvanor.Windows.Forms
         {
             get
             {
-                long mask = 0;
+                // Masks may be wider than a long (GTFVR's is 128 bits), so they are built a hex
+                // digit at a time.
+                int[] digits = new int[_MaskBitSize / 4 + 1];
                 for (int i = 0; i < Items.Count; i++)
                 {
                     if (this[i])
                     {
-                        mask |= 1L << BitOf(i);
+                        if (BitOf(i) / 4 >= digits.Length)
+                        {
+                            Array.Resize(ref digits, BitOf(i) / 4 + 1);
+                        }
+                        digits[BitOf(i) / 4] |= 1 << (BitOf(i) % 4);
                     }
                 }
-                return mask.ToString("X").PadLeft(_MaskBitSize / 4, '0');
+                StringBuilder text = new StringBuilder();
+                for (int d = digits.Length - 1; d >= 0; d--)
+                {
+                    text.Append(digits[d].ToString("X"));
+                }
+                return text.ToString().TrimStart('0').PadLeft(_MaskBitSize / 4, '0');
             }
             set
             {
-                long mask = Convert.ToInt64(value, 16);
                 for (int i = 0; i < Items.Count; i++)
                 {
-                    SetItemChecked(i, ((mask >> BitOf(i)) & 1) == 1);
+                    int d = value.Length - 1 - BitOf(i) / 4;
+                    SetItemChecked(i, d >= 0 && ((Convert.ToInt32(value.Substring(d, 1), 16) >> (BitOf(i) % 4)) & 1) == 1);
                 }
             }
         }
