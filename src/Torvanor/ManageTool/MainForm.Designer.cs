@@ -36,7 +36,85 @@ namespace Torvanor.ManageTool
             this.TSMI_SaveConfiguration = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_ImportConfiguration = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_Exit = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.TSCB_Port = new System.Windows.Forms.ToolStripComboBox();
+            this.TSCB_BaudRate = new System.Windows.Forms.ToolStripComboBox();
+            this.TSB_Connect = new System.Windows.Forms.ToolStripButton();
+            this.TSB_Send = new System.Windows.Forms.ToolStripButton();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.TSSL_Status = new System.Windows.Forms.ToolStripStatusLabel();
+            this.TSSL_Device = new System.Windows.Forms.ToolStripStatusLabel();
+            this.TIMER_StartCommand = new System.Windows.Forms.Timer(this.components);
             this.menuStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSCB_Port,
+            this.TSCB_BaudRate,
+            this.TSB_Connect,
+            this.TSB_Send});
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.TabIndex = 4;
+            // 
+            // TSCB_Port
+            // 
+            this.TSCB_Port.Name = "TSCB_Port";
+            this.TSCB_Port.Size = new System.Drawing.Size(160, 25);
+            this.TSCB_Port.ToolTipText = "Serial port of the device; a path may be typed in";
+            // 
+            // TSCB_BaudRate
+            // 
+            this.TSCB_BaudRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.TSCB_BaudRate.Items.AddRange(new object[] {
+            "9600",
+            "19200",
+            "38400",
+            "57600",
+            "115200"});
+            this.TSCB_BaudRate.Name = "TSCB_BaudRate";
+            this.TSCB_BaudRate.Size = new System.Drawing.Size(90, 25);
+            this.TSCB_BaudRate.ToolTipText = "Baud rate";
+            // 
+            // TSB_Connect
+            // 
+            this.TSB_Connect.Name = "TSB_Connect";
+            this.TSB_Connect.Text = "Connect";
+            this.TSB_Connect.Click += new System.EventHandler(this.TSB_Connect_Click);
+            // 
+            // TSB_Send
+            // 
+            this.TSB_Send.Name = "TSB_Send";
+            this.TSB_Send.Text = "Send";
+            this.TSB_Send.ToolTipText = "Send the command of the page shown to the device";
+            this.TSB_Send.Click += new System.EventHandler(this.TSB_Send_Click);
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSSL_Status,
+            this.TSSL_Device});
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.TabIndex = 5;
+            // 
+            // TSSL_Status
+            // 
+            this.TSSL_Status.Name = "TSSL_Status";
+            this.TSSL_Status.Spring = true;
+            this.TSSL_Status.Text = "Disconnected";
+            this.TSSL_Status.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // TSSL_Device
+            // 
+            this.TSSL_Device.Name = "TSSL_Device";
+            this.TSSL_Device.Text = "No device";
+            // 
+            // TIMER_StartCommand
+            // 
+            this.TIMER_StartCommand.Interval = 50;
+            this.TIMER_StartCommand.Tick += new System.EventHandler(this.TIMER_StartCommand_Tick);
             this.SuspendLayout();
             // 
             // menuStrip1
@@ -128,13 +206,19 @@ namespace Torvanor.ManageTool
             this.Controls.Add(this.TB_CommandLines);
             this.Controls.Add(this.splitter1);
             this.Controls.Add(this.LV_Commands);
+            this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.menuStrip1);
+            this.Controls.Add(this.statusStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -152,5 +236,14 @@ namespace Torvanor.ManageTool
         private System.Windows.Forms.ToolStripMenuItem TSMI_SaveConfiguration;
         private System.Windows.Forms.ToolStripMenuItem TSMI_ImportConfiguration;
         private System.Windows.Forms.ToolStripMenuItem TSMI_Exit;
+        private System.Windows.Forms.ToolStrip toolStrip1;
+        private System.Windows.Forms.ToolStripComboBox TSCB_Port;
+        private System.Windows.Forms.ToolStripComboBox TSCB_BaudRate;
+        private System.Windows.Forms.ToolStripButton TSB_Connect;
+        private System.Windows.Forms.ToolStripButton TSB_Send;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel TSSL_Status;
+        private System.Windows.Forms.ToolStripStatusLabel TSSL_Device;
+        private System.Windows.Forms.Timer TIMER_StartCommand;
     }
 }

@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
+using System.IO.Ports;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using WinProtocol.Protocols;
 
 namespace Torvanor.ManageTool
 {
@@ -23,6 +27,26 @@ namespace Torvanor.ManageTool
 
         private UCcommand currentPage;
 
+        /// <summary>
+        /// How long the device may take to answer one line of a command.
+        /// </summary>
+        private static readonly TimeSpan CommandTimeout = TimeSpan.FromSeconds(3);
+
+        private SerialPort serialPort;
+        private MyParser replyParser = new MyParser();
+        private DataProcess dataProcess = new DataProcess();
+        private Queue<ATCommand> commandQueue = new Queue<ATCommand>();
+
+        /// <summary>
+        /// The command being run, the index of its line waiting for a reply, the replies to that
+        /// line so far and when it times out.
+        /// </summary>
+        private ATCommand runningCommand;
+        private int runningLine;
+        private StringBuilder replyText = new StringBuilder();
+        private DateTime replyDeadline;
+        private bool protocolReported;
+
         public MainForm()
         {
             startupWindow = new StartupWindow();
@@ -33,6 +57,8 @@ namespace Torvanor.ManageTool
             this.Text = string.Format("{0} V{1}.{2}.{3}", Program.SOFTWARE_NAME, Program.SOFTWARE_VER,
                 Program.SOFTWARE_BUILD, Program.SOFTWARE_REV);
             LoadPages();
+            TSCB_Port.Items.AddRange(SerialPort.GetPortNames());
+            TSCB_BaudRate.SelectedItem = "115200";
 
             // The splash closes itself on a later tick of its own timer.
             startupWindow.RequestClose = true;
@@ -180,6 +206,247 @@ namespace Torvanor.ManageTool
         private void TSMI_Exit_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// Opens the serial line to the device.
+        /// </summary>
+        internal void Connect(string portName, int baudRate)
+        {
+            SerialPort port = new SerialPort(portName, baudRate);
+            port.Open();
+            serialPort = port;
+            replyParser.Reset();
+            TSB_Connect.Text = "Disconnect";
+            TSSL_Status.Text = "Connected to " + portName;
+        }
+
+        internal void Disconnect()
+        {
+            if (serialPort != null)
+            {
+                serialPort.Close();
+                serialPort = null;
+            }
+            commandQueue.Clear();
+            runningCommand = null;
+            TIMER_StartCommand.Stop();
+            TSB_Connect.Text = "Connect";
+            TSSL_Status.Text = "Disconnected";
+        }
+
+        /// <summary>
+        /// Sends a page's command lines after the default queries, which read the device's
+        /// information, and before AT+ESLP=8.
+        /// </summary>
+        internal void SendPage(UCcommand page)
+        {
+            StartCommand(new ATCommand(new List<string>(page.GetCommandList()), page.Text, CommandType.ComplexCommand));
+        }
+
+        /// <summary>
+        /// Queues one AT line typed by the user; commands run one after another.
+        /// </summary>
+        public void OpenTIMER_StartCommand(string cmd)
+        {
+            StartCommand(new ATCommand(cmd, cmd, CommandType.SingleCommand));
+        }
+
+        private void StartCommand(ATCommand command)
+        {
+            if (serialPort == null)
+            {
+                TSSL_Status.Text = "Not connected: connect to the device first";
+                return;
+            }
+            commandQueue.Enqueue(command);
+            TIMER_StartCommand.Start();
+        }
+
+        /// <summary>
+        /// Polls the port, since Mono raises no DataReceived: every reply line goes to the running
+        /// command, and the next command starts when none runs.
+        /// </summary>
+        private void TIMER_StartCommand_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                int count = (serialPort == null) ? 0 : serialPort.BytesToRead;
+                if (count > 0)
+                {
+                    byte[] data = new byte[count];
+                    replyParser.Write(data, 0, serialPort.Read(data, 0, count));
+                    for (Sentence sentence = replyParser.NextSentence(); sentence != null; sentence = replyParser.NextSentence())
+                    {
+                        ReplyReceived(sentence.Text);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Program.WriteSystemLog(ex);
+            }
+
+            if (runningCommand == null && commandQueue.Count > 0)
+            {
+                runningCommand = commandQueue.Dequeue();
+                runningLine = 0;
+                SendLine();
+            }
+            else if (runningCommand != null && DateTime.Now > replyDeadline)
+            {
+                FinishCommand(CommandStatus.Timeout);
+            }
+            else if (runningCommand == null)
+            {
+                TIMER_StartCommand.Stop();
+            }
+        }
+
+        private void SendLine()
+        {
+            string line = runningCommand.ListCommand[runningLine];
+            replyText.Length = 0;
+            replyDeadline = DateTime.Now + CommandTimeout;
+            try
+            {
+                serialPort.Write(line + "\r\n");
+            }
+            catch (Exception ex)
+            {
+                // No reply comes for a line that was not written, so the command times out.
+                Program.WriteSystemLog(ex);
+            }
+        }
+
+        private void ReplyReceived(string line)
+        {
+            if (runningCommand == null || line.Trim().Length == 0)
+            {
+                return;
+            }
+            if (line.Contains("+CME ERROR: 16"))
+            {
+                FinishCommand(CommandStatus.PasswordError);
+            }
+            else if (line.Contains("ERROR"))
+            {
+                FinishCommand(CommandStatus.ERROR);
+            }
+            else if (line.Trim() == "OK")
+            {
+                ReadDeviceInformation(runningCommand.ListCommand[runningLine], replyText.ToString());
+                runningLine++;
+                if (runningLine < runningCommand.ListCommand.Count)
+                {
+                    SendLine();
+                }
+                else
+                {
+                    FinishCommand(CommandStatus.OK);
+                }
+            }
+            else
+            {
+                replyText.AppendLine(line);
+            }
+        }
+
+        /// <summary>
+        /// Takes the device's information from the replies to the default queries.
+        /// </summary>
+        private void ReadDeviceInformation(string query, string reply)
+        {
+            switch (query)
+            {
+                case "AT+CSUB":
+                    Program.Device_SubVersion = dataProcess.GetKeywordData(reply, "+CSUB");
+                    Program.Device_Name = Program.ParserDeviceName(Program.Device_SubVersion);
+                    Match version = Regex.Match(Program.Device_SubVersion, @"A(\d{2})V(\d{2})");
+                    if (version.Success)
+                    {
+                        Program.Device_AVer = version.Groups[1].Value;
+                        Program.Device_VVer = version.Groups[2].Value;
+                    }
+                    break;
+                case "AT+EGMR=0,7":
+                    Program.Device_IMEI = dataProcess.GetKeywordData(reply, "+EGMR").Trim('"');
+                    break;
+                case "AT+MCUCMD=1":
+                    Program.SOFTWARE_MCURVer = dataProcess.GetKeywordData(reply, "+MCUCMD");
+                    break;
+                case "AT+MCUCMD=17":
+                    Program.SOFTWARE_HWVer = dataProcess.GetKeywordData(reply, "+MCUCMD");
+                    break;
+                case "AT+MSUB":
+                    Program.Device_ModemVersion = dataProcess.GetKeywordData(reply, "+MSUB");
+                    break;
+                case "AT+QPROTVER?":
+                    Program.Device_ProtocolVer = Program.DeviceProtocolVersion = dataProcess.GetKeywordData(reply, "+QPROTVER");
+                    foreach (UCcommand page in CommandPages)
+                    {
+                        page.SetMatchedProtocol(Program.DeviceProtocolVersion);
+                    }
+                    if (!Program.List_ProtocolVer.Contains(Program.DeviceProtocolVersion) && !protocolReported)
+                    {
+                        protocolReported = true;
+                        new GVMessageBox("The device's protocol version " + Program.DeviceProtocolVersion
+                            + " is not supported by this tool.", Program.SOFTWARE_NAME, false).Show(this);
+                    }
+                    break;
+            }
+            TSSL_Device.Text = string.Format("{0} | IMEI {1} | Firmware {2} | Protocol {3}", Program.Device_Name,
+                Program.Device_IMEI, Program.Device_SubVersion, Program.Device_ProtocolVer);
+        }
+
+        private void FinishCommand(CommandStatus status)
+        {
+            ATCommand command = runningCommand;
+            runningCommand = null;
+            command.Status = status;
+            command.Result = StatusText(status);
+            TSSL_Status.Text = command.Text + ": " + command.Result;
+            if (command.Type == CommandType.ComplexCommand)
+            {
+                new GVMessageBox(command.Text + ": " + command.Result, Program.SOFTWARE_NAME, status == CommandStatus.OK).Show(this);
+            }
+        }
+
+        /// <summary>
+        /// The status's Description where it has one, else its name.
+        /// </summary>
+        private static string StatusText(CommandStatus status)
+        {
+            object[] attributes = typeof(CommandStatus).GetField(status.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false);
+            return (attributes.Length > 0) ? ((DescriptionAttribute)attributes[0]).Description : status.ToString();
+        }
+
+        private void TSB_Connect_Click(object sender, EventArgs e)
+        {
+            if (serialPort != null)
+            {
+                Disconnect();
+                return;
+            }
+            try
+            {
+                Connect(TSCB_Port.Text, int.Parse(TSCB_BaudRate.Text));
+            }
+            catch (Exception ex)
+            {
+                Program.WriteSystemLog(ex);
+                new GVMessageBox("The port " + TSCB_Port.Text + " could not be opened: " + ex.Message, "Connect", false).ShowDialog(this);
+            }
+        }
+
+        private void TSB_Send_Click(object sender, EventArgs e)
+        {
+            if (currentPage == null)
+            {
+                TSSL_Status.Text = "Choose a command page to send";
+                return;
+            }
+            SendPage(currentPage);
         }
 
         /// <summary>
