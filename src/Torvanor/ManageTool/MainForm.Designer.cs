@@ -36,6 +36,8 @@ namespace Torvanor.ManageTool
             this.TSMI_SaveConfiguration = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_ImportConfiguration = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_Exit = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_Tools = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_ATTerminal = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.TSCB_Port = new System.Windows.Forms.ToolStripComboBox();
             this.TSCB_BaudRate = new System.Windows.Forms.ToolStripComboBox();
@@ -120,7 +122,8 @@ namespace Torvanor.ManageTool
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TSMI_File});
+            this.TSMI_File,
+            this.TSMI_Tools});
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.TabIndex = 3;
             // 
@@ -150,6 +153,19 @@ namespace Torvanor.ManageTool
             this.TSMI_Exit.Name = "TSMI_Exit";
             this.TSMI_Exit.Text = "E&xit";
             this.TSMI_Exit.Click += new System.EventHandler(this.TSMI_Exit_Click);
+            // 
+            // TSMI_Tools
+            // 
+            this.TSMI_Tools.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSMI_ATTerminal});
+            this.TSMI_Tools.Name = "TSMI_Tools";
+            this.TSMI_Tools.Text = "&Tools";
+            // 
+            // TSMI_ATTerminal
+            // 
+            this.TSMI_ATTerminal.Name = "TSMI_ATTerminal";
+            this.TSMI_ATTerminal.Text = "&AT Terminal";
+            this.TSMI_ATTerminal.Click += new System.EventHandler(this.TSMI_ATTerminal_Click);
             // 
             // LV_Commands
             // 
@@ -213,6 +229,7 @@ namespace Torvanor.ManageTool
             this.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "MainForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
@@ -236,6 +253,8 @@ namespace Torvanor.ManageTool
         private System.Windows.Forms.ToolStripMenuItem TSMI_SaveConfiguration;
         private System.Windows.Forms.ToolStripMenuItem TSMI_ImportConfiguration;
         private System.Windows.Forms.ToolStripMenuItem TSMI_Exit;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_Tools;
+        private System.Windows.Forms.ToolStripMenuItem TSMI_ATTerminal;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripComboBox TSCB_Port;
         private System.Windows.Forms.ToolStripComboBox TSCB_BaudRate;

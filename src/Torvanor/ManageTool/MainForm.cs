@@ -28,6 +28,11 @@ namespace Torvanor.ManageTool
         private UCcommand currentPage;
 
         /// <summary>
+        /// The AT terminal, one for the program's life; closing it only hides it.
+        /// </summary>
+        internal RawComView rawComView = new RawComView();
+
+        /// <summary>
         /// How long the device may take to answer one line of a command.
         /// </summary>
         private static readonly TimeSpan CommandTimeout = TimeSpan.FromSeconds(3);
@@ -59,6 +64,9 @@ namespace Torvanor.ManageTool
             LoadPages();
             TSCB_Port.Items.AddRange(SerialPort.GetPortNames());
             TSCB_BaudRate.SelectedItem = "115200";
+            // The terminal logs every line from now on, which needs its handle.
+            rawComView.CreateControl();
+            IntPtr handle = rawComView.Handle;
 
             // The splash closes itself on a later tick of its own timer.
             startupWindow.RequestClose = true;
@@ -203,6 +211,24 @@ namespace Torvanor.ManageTool
             }
         }
 
+        /// <summary>
+        /// The terminal saves its preset lines when it closes; it is still open when the program
+        /// ends, so they are saved here too once it was shown.
+        /// </summary>
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (rawComView.dicUCList != null)
+            {
+                rawComView.SaveConfiguration(rawComView.CmdConfigFilePath);
+            }
+        }
+
+        private void TSMI_ATTerminal_Click(object sender, EventArgs e)
+        {
+            rawComView.Show();
+            rawComView.BringToFront();
+        }
+
         private void TSMI_Exit_Click(object sender, EventArgs e)
         {
             Close();
@@ -278,6 +304,7 @@ namespace Torvanor.ManageTool
                     replyParser.Write(data, 0, serialPort.Read(data, 0, count));
                     for (Sentence sentence = replyParser.NextSentence(); sentence != null; sentence = replyParser.NextSentence())
                     {
+                        rawComView.AppendATLog(sentence.Text);
                         ReplyReceived(sentence.Text);
                     }
                 }
@@ -308,6 +335,7 @@ namespace Torvanor.ManageTool
             string line = runningCommand.ListCommand[runningLine];
             replyText.Length = 0;
             replyDeadline = DateTime.Now + CommandTimeout;
+            rawComView.AppendATLog(line);
             try
             {
                 serialPort.Write(line + "\r\n");
