@@ -65,8 +65,7 @@ namespace Torvanor.ManageTool
             TSCB_Port.Items.AddRange(SerialPort.GetPortNames());
             TSCB_BaudRate.SelectedItem = "115200";
             // The terminal logs every line from now on, which needs its handle.
-            rawComView.CreateControl();
-            IntPtr handle = rawComView.Handle;
+            IntPtr terminalHandle = rawComView.Handle;
 
             // The splash closes itself on a later tick of its own timer.
             startupWindow.RequestClose = true;
