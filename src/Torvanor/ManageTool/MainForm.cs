@@ -242,6 +242,7 @@ namespace Torvanor.ManageTool
             port.Open();
             serialPort = port;
             replyParser.Reset();
+            TIMER_StartCommand.Start();
             TSB_Connect.Text = "Disconnect";
             TSSL_Status.Text = "Connected to " + portName;
         }
@@ -285,12 +286,11 @@ namespace Torvanor.ManageTool
                 return;
             }
             commandQueue.Enqueue(command);
-            TIMER_StartCommand.Start();
         }
 
         /// <summary>
-        /// Polls the port, since Mono raises no DataReceived: every reply line goes to the running
-        /// command, and the next command starts when none runs.
+        /// Polls the open port, since Mono raises no DataReceived: every line read goes to the log
+        /// and to the running command, and the next command starts when none runs.
         /// </summary>
         private void TIMER_StartCommand_Tick(object sender, EventArgs e)
         {
@@ -322,10 +322,6 @@ namespace Torvanor.ManageTool
             else if (runningCommand != null && DateTime.Now > replyDeadline)
             {
                 FinishCommand(CommandStatus.Timeout);
-            }
-            else if (runningCommand == null)
-            {
-                TIMER_StartCommand.Stop();
             }
         }
 
