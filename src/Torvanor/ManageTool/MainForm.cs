@@ -330,14 +330,14 @@ namespace Torvanor.ManageTool
             string line = runningCommand.ListCommand[runningLine];
             replyText.Length = 0;
             replyDeadline = DateTime.Now + CommandTimeout;
-            rawComView.AppendATLog(line);
             try
             {
+                rawComView.AppendATLog(line);
                 serialPort.Write(line + "\r\n");
             }
             catch (Exception ex)
             {
-                // No reply comes for a line that was not written, so the command times out.
+                // No reply comes for a line that could not be logged or written, so the command times out.
                 Program.WriteSystemLog(ex);
             }
         }
