@@ -35,11 +35,12 @@ namespace Torvanor.ManageTool.Tests
         public void UnknownAndMalformedLinesAreReportedAndChangeNothing()
         {
             string path = Path.GetTempFileName();
-            File.WriteAllLines(path, new[] { "AT+GTXYZ=gl530,1,FFFF$", "", "AT+GTCFG=gl530", "garbage" });
+            string badValue = "AT+GTNMD=gl530,1,1,x,3,2,1440,2,,,,,,,,FFFF$";
+            File.WriteAllLines(path, new[] { "AT+GTXYZ=gl530,1,FFFF$", "", "AT+GTCFG=gl530", "garbage", badValue });
             MainForm form = TestMainForm.Create();
             string before = form.Page("GTCFG").GetCommandList()[0];
 
-            Assert.Equal(new[] { "AT+GTXYZ=gl530,1,FFFF$", "AT+GTCFG=gl530", "garbage" }, form.ImportConfiguration(path));
+            Assert.Equal(new[] { "AT+GTXYZ=gl530,1,FFFF$", "AT+GTCFG=gl530", "garbage", badValue }, form.ImportConfiguration(path));
             Assert.Equal(before, form.Page("GTCFG").GetCommandList()[0]);
             Assert.Null(form.Page("GTCFG").GetUpdatedCommandList()[0]);
         }

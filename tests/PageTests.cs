@@ -32,7 +32,7 @@ namespace Torvanor.ManageTool.Tests
         }
 
         [Theory]
-        [InlineData("GTABC", "TB_GTABC_Parameters", "GTCFG", "AT+GTABC=gl530,GTCFG,FFFF$")]
+        [InlineData("GTABC", "TB_GTABC_Parameters", "GTCFG,1", "AT+GTABC=gl530,GTCFG,1,FFFF$")]
         [InlineData("GTBSI", "TB_GTBSI_APN", "internet", "AT+GTBSI=gl530,internet,")]
         [InlineData("GTCFG", "TB_GTCFG_DeviceName", "Tracker", "AT+GTCFG=gl530,,Tracker,300,")]
         [InlineData("GTDOG", "NUD_GTDOG_Interval", 12, "AT+GTDOG=gl530,1,,12,0200,")]
@@ -71,13 +71,19 @@ namespace Torvanor.ManageTool.Tests
             Assert.Equal(line, Line(page));
         }
 
-        [Fact]
-        public void PowerCalculatorEstimatesLifetimeAndTakesNoLine()
+        private static UCcommand ShowCalculator()
         {
             MainForm form = TestMainForm.Create();
             UCcommand page = form.Page("GTPCC");
             form.ShowPage(page);
             form.Show();
+            return page;
+        }
+
+        [Fact]
+        public void PowerCalculatorEstimatesLifetimeAndTakesNoLine()
+        {
+            UCcommand page = ShowCalculator();
             Label total = page.Find<Label>("LB_GTPCC_TotalDay");
 
             page.Find<ComboBox>("CB_GTPCC_ReportMode").SelectedIndex = 1;
@@ -90,6 +96,53 @@ namespace Torvanor.ManageTool.Tests
             Assert.EndsWith(" days", total.Text);
             Assert.NotEqual(before, total.Text);
             Assert.False(page.SetCommandText("AT+GTPCC", Program.strConfigFile));
+
+            page.Find<ComboBox>("CB_GTPCC_ReportMode").SelectedIndex = 0;
+            page.Find<Button>("butCalculateNew").PerformClick();
+            Assert.Equal("", total.Text);
+        }
+
+        [Fact]
+        public void PowerCalculatorLeavesOutWhatTheReportModeHides()
+        {
+            UCcommand page = ShowCalculator();
+            ComboBox mode = page.Find<ComboBox>("CB_GTPCC_ReportMode");
+            ComboBox extraMode = page.Find<ComboBox>("CB_GTPCC_ReportModeNew");
+            Button calculate = page.Find<Button>("butCalculateNew");
+            Label total = page.Find<Label>("LB_GTPCC_TotalDay");
+            TextBox extraDays = page.Find<TextBox>("TB_GTPCC_EstimatedLifetimeDays");
+
+            // Continuous SMS reporting, then again with a heartbeat set under TCP long-connection.
+            page.Find<ComboBox>("CB_GTPCC_ModeSelection").SelectedIndex = 1;
+            page.Find<NumericUpDown>("NUD_GTPCC_ContinuousSendInterval").Value = 60;
+            mode.SelectedIndex = 5;
+            calculate.PerformClick();
+            string sms = total.Text;
+            mode.SelectedIndex = 3;
+            page.Find<NumericUpDown>("NUD_GTPCC_HeartbeatInterval").Value = 5;
+            calculate.PerformClick();
+            Assert.NotEqual(sms, total.Text);
+            mode.SelectedIndex = 5;
+            calculate.PerformClick();
+            Assert.Equal(sms, total.Text);
+
+            // The same for the extra mode's PSM hold time and its continuous heartbeat.
+            page.Find<CheckBox>("CHB_GTPCC_AddExtraMode").Checked = true;
+            page.Find<TextBox>("TB_GTPCC_DaysInPreviousMode").Text = "10";
+            page.Find<NumericUpDown>("NUD_GTPCC_PSMSendIntervalNew").Value = 1;
+            page.Find<NumericUpDown>("NUD_GTPCC_ContinuousSendIntervalNew").Value = 60;
+            foreach (string hidden in new[] { "NUD_GTPCC_PSMNetworkHoldTimeNew", "NUD_GTPCC_HeartbeatIntervalNew" })
+            {
+                extraMode.SelectedIndex = 5;
+                calculate.PerformClick();
+                string smsExtra = extraDays.Text;
+                extraMode.SelectedIndex = 3;
+                page.Find<NumericUpDown>(hidden).Value = 100;
+                extraMode.SelectedIndex = 5;
+                calculate.PerformClick();
+                Assert.Equal(smsExtra, extraDays.Text);
+                page.Find<ComboBox>("CB_GTPCC_ModeSelectionNew").SelectedIndex = 1;
+            }
         }
 
         [Fact]

@@ -52,6 +52,15 @@ namespace Torvanor.ManageTool.Tests
                 Assert.Equal("AT+MSUB", reopened.dicUCList["ATCmdLine3"].CmdLine);
                 Assert.Equal("", reopened.dicUCList["ATCmdLine4"].CmdLine);
             }
+
+            File.WriteAllText(view.CmdConfigFilePath, "<broken");
+            using (RawComView reopened = new RawComView())
+            {
+                reopened.Show();
+                reopened.dicUCList["ATCmdLine3"].CmdLine = "AT+MSUB";
+                reopened.Close();
+            }
+            Assert.Contains("AT+MSUB", File.ReadAllText(view.CmdConfigFilePath));
         }
 
         [Fact]

@@ -92,9 +92,10 @@ namespace Torvanor.ManageTool
             switch ((int)this.Type)
             {                
                 case (int)CommandType.ComplexCommand:
-                    // Complex commands run after the whole default sequence.
+                    // Complex commands run before the last default entry, so "AT+ESLP=8" stays
+                    // last.
                     List<string> listCmd = new List<string> { cmd };
-                    this._ListCommand.InsertRange(this._ListCommand.Count, listCmd);
+                    this._ListCommand.InsertRange(this._ListCommand.Count - 1, listCmd);
                     break;
                 case (int)CommandType.SingleCommand:
                     this._ListCommand.Clear();
@@ -131,8 +132,7 @@ namespace Torvanor.ManageTool
             {
 
                 case (int)CommandType.ComplexCommand:
-                    // Entries go in before the last default entry, so "AT+ESLP=8" stays last,
-                    // unlike the single-string constructor.
+                    // Entries go in before the last default entry, so "AT+ESLP=8" stays last.
                     this._ListCommand.InsertRange(this._ListCommand.Count - 1, listcmd);
                     break;
 

@@ -175,7 +175,7 @@ namespace Torvanor.ManageTool
 
                 // Config file lines put "=" after the command name. Replacing it with a comma lets
                 // them split like other input, so "AT+GTABC=pw,params" becomes
-                // "AT+GTABC,pw,params" and index 2 holds the parameters.
+                // "AT+GTABC,pw,params" and the parameters start at index 2.
                 if (type.Equals(Program.strConfigFile))
                 {
                     int index = text.IndexOf("=");
@@ -185,10 +185,10 @@ namespace Torvanor.ManageTool
 
                 STR_VALUE_LIST = text.Split(',');
 
-                // Only the text up to the next comma is taken as Parameters.
+                // Every field between the password and the closing FFFF$ is taken as Parameters.
                 GTABC_List[0] = new CommandGTABC()
                 {
-                    Parameters = STR_VALUE_LIST[2],
+                    Parameters = String.Join(",", STR_VALUE_LIST, 2, STR_VALUE_LIST.Length - 3),
                 };
                 UpdatedCommand_List[0] = Command_List[0] = GTABC_List[0].ToString();
 

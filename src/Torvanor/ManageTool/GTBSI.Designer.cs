@@ -260,9 +260,10 @@ namespace Torvanor.ManageTool
 				this.CB_GTBSI_APNAuthenticationMethods.SelectedIndex = int.Parse(commandGTBSI.NetworkMode.PadLeft(2, '0').Substring(0, 1));
 				this.CB_GTBSI_LTEMode.SelectedIndex = int.Parse(commandGTBSI.LTEMode);
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				Program.WriteSystemLog(ex);
+				// SetCommandText, the only caller, logs the error and returns false.
+				throw;
 			}
 		}
 

@@ -377,9 +377,10 @@ namespace Torvanor.ManageTool
                 CB_GTCFG_GNSSMode.SelectedItem = ItemHelp.SetItemValue(command.GNSSMode, CB_GTCFG_GNSSMode.Items, ItemHelp.eItemValuType.eIndex);
                 CLB_GTCFG_ERIMask.HexValue = command.ERIMask.PadLeft(CLB_GTCFG_ERIMask.MaskBitSize / 4, '0');                
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
     }

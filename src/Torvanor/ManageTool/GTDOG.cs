@@ -186,9 +186,10 @@ namespace Torvanor.ManageTool
                 CHB_GTDOG_ReportBeforeReboot.Checked = int.Parse(gtdog.ReportBeforeReboot) > 0 ? true : false;
                 CB_GTDOG_Unit.SelectedIndex = int.Parse(gtdog.Unit);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
         #endregion

@@ -207,9 +207,10 @@ namespace Torvanor.ManageTool
                 CLB_GTFVR_PEOIDMask.HexValue = gtfvr.PEOIDMask.PadLeft(16, '0');
                 TB_GTFVR_DigitalSignature.Text = gtfvr.DigitalSignature.PadLeft(32, '0');
             }
-            catch (Exception e1)
+            catch (Exception)
             {
-                Program.WriteSystemLog(e1);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
 

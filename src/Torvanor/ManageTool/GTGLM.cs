@@ -334,9 +334,10 @@ namespace Torvanor.ManageTool
                     }
                 }
             }
-            catch (Exception ee)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ee);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
 

@@ -175,12 +175,12 @@ namespace Torvanor.ManageTool
 				// A report mode not found in sReportMode falls back to the default's index rather
 				// than leaving the box at -1.
 				int selectedIndex = sReportMode.ToList().IndexOf(tmpGTLSA.ReportMode);
-				int defaultIndex = sReportMode.ToList().IndexOf(new CommandGTNMD().ReportMode);
+				int defaultIndex = sReportMode.ToList().IndexOf(new CommandGTLSA().ReportMode);
 				CB_GTLSA_ReportMode.SelectedIndex = (selectedIndex == -1) ? defaultIndex : selectedIndex;
                 CB_GTLSA_EnableContinuousMode.SelectedIndex = int.Parse(tmpGTLSA.EnableContinuousMode);
 
             }
-            catch (Exception exp) { Program.WriteSystemLog(exp); }
+            catch (Exception) { throw; }
         }
     }
 }

@@ -191,14 +191,15 @@ namespace Torvanor.ManageTool
                 CB_GTLTA_EndReport.SelectedIndex = int.Parse(mCommand.EndReport);
                 int temIndex = sReportMode.ToList().IndexOf(mCommand.ReportMode);
                 // If the stored report mode is not in sReportMode, the selection falls back to the
-                // index of the ReportMode default of a new CommandGTNMD.
-                int temIndex2 = sReportMode.ToList().IndexOf(new CommandGTNMD().ReportMode);
+                // index of the ReportMode default of a new CommandGTLTA.
+                int temIndex2 = sReportMode.ToList().IndexOf(new CommandGTLTA().ReportMode);
                 CB_GTLTA_ReportMode.SelectedIndex = temIndex==-1? temIndex2 : temIndex;
                
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
 

@@ -196,9 +196,10 @@ namespace Torvanor.ManageTool
                 // An unknown report mode falls back to the default's position instead of -1.
                 CB_GTNMD_ReportMode.SelectedIndex = i == -1 ? j : i;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
     }

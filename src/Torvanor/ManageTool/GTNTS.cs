@@ -223,9 +223,10 @@ namespace Torvanor.ManageTool
                 TB_GTNTS_BlackOper2.Text = CGTNTS.BlackOper2;
                 TB_GTNTS_BlackOper3.Text = CGTNTS.BlackOper3;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
         #endregion

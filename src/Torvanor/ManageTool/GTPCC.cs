@@ -1373,11 +1373,12 @@ namespace Torvanor.ManageTool
 					this.NUD_GTPCC_PSMNetworkHoldTime.Enabled = true;
 				}
 				// Heartbeat and PSM hold time apply only to TCP long-connection (3) and UDP (4).
-				// Other modes set the hold time to 0 so it adds nothing.
+				// Other modes set both to 0 so they add nothing.
 				if (CB_GTPCC_ReportMode.SelectedIndex != 3 &&
 					CB_GTPCC_ReportMode.SelectedIndex != 4)
 				{
 					NUD_GTPCC_PSMNetworkHoldTime.Value = 0;
+					NUD_GTPCC_HeartbeatInterval.Value = 0;
 				}
 			}
 			else if (sender.Equals(CB_GTPCC_ModeSelection))
@@ -1411,6 +1412,12 @@ namespace Torvanor.ManageTool
 					this.NUD_GTPCC_HeartbeatIntervalNew.Visible = true;
 					this.LB_GTPCC_HeartbeatIntervalUnitNew.Visible = true;
 					this.NUD_GTPCC_PSMNetworkHoldTimeNew.Enabled = true;
+				}
+				if (CB_GTPCC_ReportModeNew.SelectedIndex != 3 &&
+					CB_GTPCC_ReportModeNew.SelectedIndex != 4)
+				{
+					NUD_GTPCC_PSMNetworkHoldTimeNew.Value = 0;
+					NUD_GTPCC_HeartbeatIntervalNew.Value = 0;
 				}
 			}
 			else if (sender.Equals(CB_GTPCC_ModeSelectionNew))
@@ -1771,6 +1778,7 @@ namespace Torvanor.ManageTool
 		}
 		private void TextClear()
 		{
+			this.LB_GTPCC_TotalDay.Text = "";
 			this.TB_GTPCC_TotalConsumed.Text = "";
 			this.TB_GTPCC_Remaining.Text = "";
 			this.TB_GTPCC_EstimatedLifetimeDays.Text = "";

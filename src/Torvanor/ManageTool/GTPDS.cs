@@ -288,9 +288,10 @@ namespace Torvanor.ManageTool
                 CB_GTPDS_Mode.SelectedIndex = int.Parse(GTPDS.Mode);
                 CLB_GTPDS_Mask.HexValue = GTPDS.Mask.PadLeft(8, '0');
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
     }

@@ -293,9 +293,10 @@ namespace Torvanor.ManageTool
                 // MaxLength 8 limits only typing, so a longer PIN from a file is shown in full.
                 TB_GTPIN_PIN.Text = CGTPIN.PIN;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
         #endregion

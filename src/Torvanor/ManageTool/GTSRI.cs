@@ -301,9 +301,10 @@ namespace Torvanor.ManageTool
                 this.CB_GTSRI_ProtocolFormat.SelectedIndex = int.Parse(CommandGTSRI.ProtocolFormat);
                 this.CHB_GTSRI_TLSEnable.Checked = int.Parse(CommandGTSRI.TLSEnable) > 0;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
         public override void Notified(string subject, string content)

@@ -426,9 +426,10 @@ namespace Torvanor.ManageTool
                 TB_GTSVR_TargetIMEI.Text = temp.TargetIMEI;
                 this.CB_GTSVR_ContinuousModeSwitch.SelectedIndex = Int32.Parse(temp.ContinuousModeSwitch);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                Program.WriteSystemLog(ex);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
     }

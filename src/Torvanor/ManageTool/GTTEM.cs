@@ -139,7 +139,7 @@ namespace Torvanor.ManageTool
 
                 UpdatedCommand_List[0] = Command_List[0] = GTTEM_List[0].ToString();
 
-                // Errors while filling the controls are logged inside, so true is still returned.
+                // An error while filling the controls reaches the catch, so false is returned.
                 CommandIDChanged(null, null);
 
                 return true;
@@ -176,9 +176,10 @@ namespace Torvanor.ManageTool
                 NUD_GTTEM_SendInterval.Value = int.Parse(TempData.SendInterval);
                 CB_GTTEM_EnableContinuousMode.SelectedIndex = int.Parse(TempData.EnableContinuousMode);
             }
-            catch (Exception eTemp)
+            catch (Exception)
             {
-                Program.WriteSystemLog(eTemp);
+                // SetCommandText, the only caller, logs the error and returns false.
+                throw;
             }
         }
     }

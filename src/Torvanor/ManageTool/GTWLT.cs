@@ -736,8 +736,9 @@ namespace Torvanor.ManageTool
 						this.ControlToolTips[p_number].Text="";
 					}
 				}
-			}catch (Exception ex){
-				Program.WriteSystemLog(ex);
+			}catch (Exception){
+				// SetCommandText, the only caller, logs the error and returns false.
+				throw;
 			}
 		}
 		

@@ -149,7 +149,12 @@ namespace Torvanor.ManageTool
                 {
                     return false;
                 }
-                ListCmdLine = XmlUtil.Deserialize(typeof(SerialDictionary<string, CmdLineSetting>), str) as SerialDictionary<string, CmdLineSetting>;
+                SerialDictionary<string, CmdLineSetting> read = XmlUtil.Deserialize(typeof(SerialDictionary<string, CmdLineSetting>), str) as SerialDictionary<string, CmdLineSetting>;
+                if (read == null)
+                {
+                    return false;
+                }
+                ListCmdLine = read;
                 return true;
             }
             catch (Exception e)
