@@ -55,6 +55,21 @@ namespace Torvanor.ManageTool.Tests
             Assert.Equal("OK", parser.NextSentence().Text);
             Assert.Equal("ERROR", parser.NextSentence().Text);
             Assert.Null(parser.NextSentence());
+
+            // A line cut between CR and LF, over the bytes of the line read before it.
+            parser.Write(Encoding.ASCII.GetBytes("ab\r\n"));
+            Assert.Equal("ab", parser.NextSentence().Text);
+            parser.Write(Encoding.ASCII.GetBytes("xy\r"));
+            Assert.Null(parser.NextSentence());
+            parser.Write(Encoding.ASCII.GetBytes("\n{1}a\r\nOK\r\n"));
+            Assert.Equal("xy", parser.NextSentence().Text);
+            Assert.Equal("{1}a", parser.NextSentence().Text);
+            Assert.Equal("OK", parser.NextSentence().Text);
+
+            // Without an end pattern, each 0x7E closes a sentence two bytes after it.
+            parser.Write(Encoding.ASCII.GetBytes("a~b~c~d~e"));
+            Assert.Equal("a~b~", parser.NextSentence().Text);
+            Assert.Equal("c~d~e", Encoding.ASCII.GetString(parser.ReadBuffer()));
         }
 
         [Fact]

@@ -114,8 +114,9 @@ namespace WinProtocol.Protocols
                 int iPatternUsedBytes = 0;
                 int j = 0;
                 // i is an absolute index but the result is relative. For example, start 10 and a
-                // match beginning at 13 returns 3.
-                for (int i = m_iStartIndex + iOffset; i < (m_iEndIndex - iPatternUsedBytes); i++)
+                // match beginning at 13 returns 3. The last start tried leaves room for the whole
+                // pattern before the end index.
+                for (int i = m_iStartIndex + iOffset; i <= (m_iEndIndex - iPatternLength); i++)
                 {
                     iPatternUsedBytes = 0;
                     j = i;

@@ -196,7 +196,7 @@ namespace WinProtocol.Protocols
                                 }
                                 if (bValid)
                                 {
-                                    if (iIndexEscaped > indexEnd && iIndexEscaped <= (indexEnd + 1 + iCount))
+                                    if (iIndexEscaped > indexEnd && iIndexEscaped <= (indexEnd + iCount))
                                     {
                                         result = true;
                                         break;
@@ -380,11 +380,14 @@ namespace WinProtocol.Protocols
                             {
                                 arrSentence = m_cirbuf.ReadAndAppend(index + 3, m_arrEndPattern[0], true);
 
+                                // After a Seek the offsets found so far are stale, so the scan
+                                // ends there.
                                 if (ValidateSentence(arrSentence))
                                 {
-                                    result = new Sentence(arrSentence);
+                                    result = CreateSentence(arrSentence);
                                     m_bPrefixFound = false;
                                     m_cirbuf.Seek(index + 3);
+                                    break;
                                 }
                                 else
                                 {
@@ -395,6 +398,7 @@ namespace WinProtocol.Protocols
                                         m_cirbuf.Seek(index + 3);
                                         m_bPrefixFound = false;
                                         bTryAgain = true;
+                                        break;
                                     }
                                 }
                             }
