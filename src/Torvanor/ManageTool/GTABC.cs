@@ -95,13 +95,13 @@ namespace Torvanor.ManageTool
             base.LoadToolTips();
             this.BindEvent();
 
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTABC_Load);
             // Command_List is only created in SetDefaultValue, so this line must come after it. It
             // stores the command built from the initial text box content.
             Command_List[0] = GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTABC_Load(object sender, EventArgs e)
         {
         }
 

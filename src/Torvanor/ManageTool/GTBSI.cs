@@ -58,11 +58,11 @@ namespace Torvanor.ManageTool
 			base.LoadControls(this);
 			base.LoadToolTips();
 			base.BindEvent();
-			this.Load += new EventHandler(MainForm_Load);
+			this.Load += new EventHandler(GTBSI_Load);
 			base.Command_List[0] = this.GetCommandText();
 		}
 
-		private void MainForm_Load(object sender, EventArgs e)
+		private void GTBSI_Load(object sender, EventArgs e)
 		{
 		}
 
@@ -155,7 +155,7 @@ namespace Torvanor.ManageTool
 		{
 			try
 			{
-				string str = this.CB_GTBSI_APNAuthenticationMethods.SelectedIndex.ToString("X").PadLeft(1, '0') 
+				string networkMode = this.CB_GTBSI_APNAuthenticationMethods.SelectedIndex.ToString("X").PadLeft(1, '0') 
 					+ this.CB_GTBSI_NetworkMode.SelectedIndex.ToString("X").PadLeft(1, '0');
 					
 				this.GTBSI_List[0] = new CommandGTBSI
@@ -166,7 +166,7 @@ namespace Torvanor.ManageTool
 					BackupAPN = this.TB_GTBSI_BackupAPN.Text,
 					BackupAPNUserName = this.TB_GTBSI_BackupAPNUserName.Text,
 					BackupAPNPassWord = this.TB_GTBSI_BackupAPNPassWord.Text,				
-					NetworkMode = str,
+					NetworkMode = networkMode,
 					LTEMode = this.CB_GTBSI_LTEMode.SelectedIndex.ToString()
 				};
 			}
@@ -203,27 +203,24 @@ namespace Torvanor.ManageTool
 			bool result;
 			try
 			{
-				string[] array = null;
+				string[] textArray = null;
 				if (type.Equals(Program.strConfigFile))
 				{
-					int num = text.IndexOf("=");
-					text = text.Remove(num, 1);
-					text = text.Insert(num, ",");
+					int index = text.IndexOf("=");
+					text = text.Remove(index, 1);
+					text = text.Insert(index, ",");
 				}
-				array = text.Split(new char[]
-				{
-					','
-				});
+				textArray = text.Split(',');
 				this.GTBSI_List[0] = new CommandGTBSI
 				{
-					APN = array[2],
-					APNUserName = array[3],
-					APNPassWord = array[4],
-					BackupAPN = array[5],
-					BackupAPNUserName = array[6],
-					BackupAPNPassWord = array[7],
-					NetworkMode = array[8],
-					LTEMode = array[9]
+					APN = textArray[2],
+					APNUserName = textArray[3],
+					APNPassWord = textArray[4],
+					BackupAPN = textArray[5],
+					BackupAPNUserName = textArray[6],
+					BackupAPNPassWord = textArray[7],
+					NetworkMode = textArray[8],
+					LTEMode = textArray[9]
 				};
 				base.UpdatedCommand_List[0] = (base.Command_List[0] = this.GTBSI_List[0].ToString());
 				this.CommandIDChanged(null, null);
@@ -271,23 +268,20 @@ namespace Torvanor.ManageTool
 		{
 			if (subject.Equals(this.Text))
 			{
-				string[] array = content.Split(new char[]
-				{
-					'='
-				});
-				if (array.Length != 2)
+				string[] split = content.Split('=');
+				if (split.Length != 2)
 				{
 					return;
 				}
-				string key = this.Text + "_" + array[0];
-				string text = base.ControlToolTips[key].GetType().ToString();
-				if (text.Contains("CheckBox"))
+				string key = this.Text + "_" + split[0];
+				string typeName = base.ControlToolTips[key].GetType().ToString();
+				if (typeName.Contains("CheckBox"))
 				{
-					((CheckBox)base.ControlToolTips[key]).Checked = Convert.ToBoolean(array[1]);
+					((CheckBox)base.ControlToolTips[key]).Checked = Convert.ToBoolean(split[1]);
 				}
 				else
 				{
-					base.ControlToolTips[key].Text = array[1];
+					base.ControlToolTips[key].Text = split[1];
 				}
 			}
 		}

@@ -23,11 +23,11 @@ namespace Torvanor.ManageTool
             base.LoadControls(this);
             base.LoadToolTips();
             base.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTCFG_Load);
             base.Command_List[0] = this.GetCommandText();
         }
 
-        void MainForm_Load(object sender, EventArgs e)
+        void GTCFG_Load(object sender, EventArgs e)
         {
 
         }

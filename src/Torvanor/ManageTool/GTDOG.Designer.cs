@@ -31,7 +31,7 @@ namespace Torvanor.ManageTool
 		private System.Windows.Forms.Label label40;
 		private System.Windows.Forms.ComboBox CB_GTDOG_Mode;
 		private System.Windows.Forms.Label label38;
-        private System.Windows.Forms.Label LB_GTCFG_UnitInterval;
+        private System.Windows.Forms.Label LB_GTDOG_UnitInterval;
 
         /// <summary> 
         /// 清理所有正在使用的资源。
@@ -79,7 +79,7 @@ namespace Torvanor.ManageTool
             this.label2 = new System.Windows.Forms.Label();
             this.CB_GTDOG_InputID = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.LB_GTCFG_UnitInterval = new System.Windows.Forms.Label();
+            this.LB_GTDOG_UnitInterval = new System.Windows.Forms.Label();
             this.panelCommand.SuspendLayout();
             this.panel1.SuspendLayout();
             this.CG_MainSetting.SuspendLayout();
@@ -115,7 +115,7 @@ namespace Torvanor.ManageTool
             // 
             // CG_MainSetting
             // 
-            this.CG_MainSetting.Controls.Add(this.LB_GTCFG_UnitInterval);
+            this.CG_MainSetting.Controls.Add(this.LB_GTDOG_UnitInterval);
             this.CG_MainSetting.Controls.Add(this.TB_GTDOG_Time);
             this.CG_MainSetting.Controls.Add(this.CB_GTDOG_InputID);
             this.CG_MainSetting.Controls.Add(this.label311);
@@ -462,14 +462,14 @@ namespace Torvanor.ManageTool
             this.label1.Text = "Input ID:";
             this.label1.Visible = false;
             // 
-            // LB_GTCFG_UnitInterval
+            // LB_GTDOG_UnitInterval
             // 
-            this.LB_GTCFG_UnitInterval.AutoSize = true;
-            this.LB_GTCFG_UnitInterval.Location = new System.Drawing.Point(277, 70);
-            this.LB_GTCFG_UnitInterval.Name = "LB_GTCFG_UnitInterval";
-            this.LB_GTCFG_UnitInterval.Size = new System.Drawing.Size(26, 15);
-            this.LB_GTCFG_UnitInterval.TabIndex = 28;
-            this.LB_GTCFG_UnitInterval.Text = "day";
+            this.LB_GTDOG_UnitInterval.AutoSize = true;
+            this.LB_GTDOG_UnitInterval.Location = new System.Drawing.Point(277, 70);
+            this.LB_GTDOG_UnitInterval.Name = "LB_GTDOG_UnitInterval";
+            this.LB_GTDOG_UnitInterval.Size = new System.Drawing.Size(26, 15);
+            this.LB_GTDOG_UnitInterval.TabIndex = 28;
+            this.LB_GTDOG_UnitInterval.Text = "day";
             // 
             // GTDOG
             // 

@@ -17,13 +17,13 @@ namespace Torvanor.ManageTool
             LoadControls(this);
             LoadToolTips();
             BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTDOG_Load);
 
             // SetDefaultValue must run first, because it allocates Command_List; this stores the
             // initial command text before any control changes.
             Command_List[0] = GetCommandText();
         }
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTDOG_Load(object sender, EventArgs e)
         {
         }
 
@@ -59,11 +59,11 @@ namespace Torvanor.ManageTool
                 // Index 1 is "Unit is hour"; any other index, including -1, shows "day".
                 if (CB_GTDOG_Unit.SelectedIndex == 1)
                 {
-                    LB_GTCFG_UnitInterval.Text = "hour";
+                    LB_GTDOG_UnitInterval.Text = "hour";
                 }
                 else
                 {
-                    LB_GTCFG_UnitInterval.Text = "day";
+                    LB_GTDOG_UnitInterval.Text = "day";
                 }
             }
 

@@ -16,14 +16,14 @@ namespace Torvanor.ManageTool
             base.LoadToolTips();
             base.BindEvent();
 
-            this.Load += new System.EventHandler(MainForm_Load);
+            this.Load += new System.EventHandler(GTFVR_Load);
 
             // This runs after SetDefaultValue has created the one-slot lists and fills
             // GTFVR_List[0], which GetCommandList reads.
             base.Command_List[0] = this.GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTFVR_Load(object sender, EventArgs e)
         {
 
         }

@@ -22,14 +22,14 @@ namespace Torvanor.ManageTool
             LoadToolTips();
             BindEvent();
 
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTGLM_Load);
 
             // Must run after SetDefaultValue, which allocates Command_List. It also fills
             // GTGLM_List[0] from the controls' initial values.
             Command_List[0] = GetCommandText();
         }
 
-        void MainForm_Load(object sender, EventArgs e)
+        void GTGLM_Load(object sender, EventArgs e)
         {
            
         }

@@ -20,13 +20,13 @@ namespace Torvanor.ManageTool
             LoadToolTips();
             BindEvent();
 
-            Load += new EventHandler(MainForm_Load);
+            Load += new EventHandler(GTLSA_Load);
 
             // This must come after SetDefaultValue, which creates Command_List.
             Command_List[0] = GetCommandText();
         }
 
-        void MainForm_Load(object sender, EventArgs e)
+        void GTLSA_Load(object sender, EventArgs e)
         {
             
         }

@@ -26,12 +26,12 @@ namespace Torvanor.ManageTool
             LoadControls(this);
             LoadToolTips();
             BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTLTA_Load);
             //调用
             Command_List[0] = GetCommandText();
         }
 
-        void MainForm_Load(object sender, EventArgs e)
+        void GTLTA_Load(object sender, EventArgs e)
         {
         }
 

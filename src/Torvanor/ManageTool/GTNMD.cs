@@ -18,12 +18,12 @@ namespace Torvanor.ManageTool
             LoadControls(this);
             LoadToolTips();
             BindEvent();
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.GTNMD_Load);
             // Must follow SetDefaultValue, which creates Command_List.
             Command_List[0] = GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTNMD_Load(object sender, EventArgs e)
         {
 
         }

@@ -30,7 +30,7 @@ namespace Torvanor.ManageTool
             base.LoadControls(this);
             base.LoadToolTips();
             base.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTNTS_Load);
             // Command_List is only allocated by SetDefaultValue, so this must stay after it. It
             // also fills GTNTS_List[0], which GetCommandList and GetUpdatedCommandList index into.
             Command_List[0] = GetCommandText();
@@ -39,7 +39,7 @@ namespace Torvanor.ManageTool
 
         #region 事件.
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTNTS_Load(object sender, EventArgs e)
         {
 
         }

@@ -110,7 +110,7 @@ namespace Torvanor.ManageTool
 			LoadControls(this);
 			LoadToolTips();
 			BindEvent();
-			this.Load += new System.EventHandler(this.MainForm_Load);
+			this.Load += new System.EventHandler(this.GTPCC_Load);
 			// Command_List is allocated in SetDefaultValue, so this line must come after that
 			// call.
 			Command_List[0] = this.GetCommandText();
@@ -1322,7 +1322,7 @@ namespace Torvanor.ManageTool
 		/// </summary>
 		string[] sNetworkMode = { "catM1", "NB", "2G" };
 		#endregion
-		private void MainForm_Load(object sender, EventArgs e)
+		private void GTPCC_Load(object sender, EventArgs e)
 		{
 			// Clears the designer placeholder text.
 			LB_GTPCC_TotalDay.Text = "";
@@ -1663,7 +1663,7 @@ namespace Torvanor.ManageTool
 			else
 			{
 				TB_GTPCC_DaysPrevious.Text = nUsedDays.ToString();
-				// int.Parse works because dd2 and dd3 are whole numbers or -1.
+				// int.Parse works because consumed and remaining are whole numbers or -1.
 				TB_GTPCC_TotalConsumed.Text = int.Parse(days[2]) < 0 ? "Error": days[2];
 				TB_GTPCC_Remaining.Text = int.Parse(days[3]) < 0 ? "Error" : days[3];
 			}
@@ -1803,7 +1803,6 @@ namespace Torvanor.ManageTool
 			SelectionMode selectionMode, double nTotalElectricity,
 			int nUsedDays = -1)
 		{
-			string result = string.Empty;
 			double CaculatePower = 0;
 			if (selectionMode == SelectionMode.PSM)
 			{
@@ -1841,10 +1840,9 @@ namespace Torvanor.ManageTool
 					IdleCurrent) * 24;
 			}
 			// Raw lifetime in days: 1120 / 85.56 ≈ 13.09.
-			double cc = nTotalElectricity / CaculatePower;
-			double dd = cc;
-			double dd2 = 0;
-			double dd3 = 0;
+			double lifetimeDays = nTotalElectricity / CaculatePower;
+			double consumed = 0;
+			double remaining = 0;
 			#region 考虑老化衰退
 			// Ageing: each time the running estimate reaches 5, 7 or 9 years, the days past that
 			// mark shrink by 10%. Reaching 11 years pins the estimate at 4015 days (11 × 365). The
@@ -1853,99 +1851,98 @@ namespace Torvanor.ManageTool
 			// 7-year step, and stays there because it is below 9 years.
 			for (int nYear = 5; nYear <= 11; nYear += 2)
 			{
-				if (dd >= nYear * 365)
+				if (lifetimeDays >= nYear * 365)
 				{
 					if(nYear == 11)
 					{
-						dd = 4015;
+						lifetimeDays = 4015;
 					}
 					else
 					{
-						dd = (dd - nYear * 365) * 0.9 + nYear * 365;
+						lifetimeDays = (lifetimeDays - nYear * 365) * 0.9 + nYear * 365;
 					}
 				}
 			}
 			#endregion 
-			int ToIntdd = (int)(dd);
+			int nDays = (int)(lifetimeDays);
 			// The fraction of a day becomes whole hours, so 13.09 days shows as 13 days and 2
 			// hours.
-			double dt = dd % 1 * 24;
-			int ToInttd = (int)(dt);
+			double hours = lifetimeDays % 1 * 24;
+			int nHours = (int)(hours);
 
 			if (nUsedDays > 0)
 			{
-				// From here ToIntdd holds the days left after the days already spent.
-				ToIntdd = ToIntdd - nUsedDays;
+				// From here nDays holds the days left after the days already spent.
+				nDays = nDays - nUsedDays;
 				// Energy used over nUsedDays reverses the ageing. Days inside the 5–7, 7–9 and
 				// 9–11 year bands cost the daily figure divided by 0.9 once, twice and three
 				// times. The bounds 1825, 2555, 3285 and 4015 are 5, 7, 9 and 11 years of 365
 				// days.
-				if (nUsedDays < dd)
+				if (nUsedDays < lifetimeDays)
 				{
 					#region 考虑老化衰退
 					//剩余日转总日
 					if (nUsedDays > 0 && nUsedDays <= 1825)
 					{
-						dd2 = CaculatePower * nUsedDays;
+						consumed = CaculatePower * nUsedDays;
 					}
 					else if (nUsedDays > 1825 && nUsedDays <= 2555)
 					{
 						// Example: 0.5 per day over 2000 days gives 0.5 × 175 / 0.9 + 0.5 × 1825 ≈
 						// 1009.72, which rounds to 1010 and leaves 110 of 1120.
-						dd2 = CaculatePower * (nUsedDays - 1825) / 0.9
+						consumed = CaculatePower * (nUsedDays - 1825) / 0.9
 							+ CaculatePower * 5 * 365;
 					}
 					else if (nUsedDays > 2555 && nUsedDays <= 3285)
 					{
-						dd2 = CaculatePower * (nUsedDays - 2555) / 0.9 / 0.9
+						consumed = CaculatePower * (nUsedDays - 2555) / 0.9 / 0.9
 							+ CaculatePower * 5 * 365 + CaculatePower * 2 * 365 / 0.9;
 					}
 					else if (nUsedDays > 3285 && nUsedDays < 4015)
 					{
-						dd2 = CaculatePower * (nUsedDays - 3285) / 0.9 / 0.9 / 0.9
+						consumed = CaculatePower * (nUsedDays - 3285) / 0.9 / 0.9 / 0.9
 							+ CaculatePower * 5 * 365 
 							+ CaculatePower * 2 * 365 / 0.9 
 							+ CaculatePower * 2 * 365 / 0.9 / 0.9;
 					}
 					else if (nUsedDays == 4015)
 					{
-						dd2 = this.m_nTotalElectricity;
+						consumed = this.m_nTotalElectricity;
 					}
 					else if (nUsedDays == 0)
 					{
-						dd2 = 0;
+						consumed = 0;
 					}
 					else
 					{
-						dd2 = this.m_nTotalElectricity + 1;
+						consumed = this.m_nTotalElectricity + 1;
 					}
 					#endregion
 				}
-				else if (nUsedDays == dd)
+				else if (nUsedDays == lifetimeDays)
 				{
-					dd2 = this.m_nTotalElectricity;
+					consumed = this.m_nTotalElectricity;
 				}
 				else
 				{
 					// More days than the estimated lifetime: one over capacity makes the remainder
 					// negative, so both figures become -1 below.
-					dd2 = this.m_nTotalElectricity + 1;
+					consumed = this.m_nTotalElectricity + 1;
 				}
 
-				dd2 = Math.Round(dd2, 0, MidpointRounding.AwayFromZero);
-				dd3 = m_nTotalElectricity - dd2;
+				consumed = Math.Round(consumed, 0, MidpointRounding.AwayFromZero);
+				remaining = m_nTotalElectricity - consumed;
 				// Ordinary_CalculateTotalDay shows these -1 values as "Error".
-				if (dd3 < 0)
+				if (remaining < 0)
 				{
-					dd2 = -1;
-					dd3 = -1;
+					consumed = -1;
+					remaining = -1;
 				}
 			}
 
 			// The output format is "days,hours,consumed,remaining", and callers split it by
 			// position. Consumed and remaining stay 0 unless nUsedDays is positive.
-			result = ToIntdd + "," + ToInttd + "," + dd2 + "," + dd3;
-			return result;
+			return nDays + "," + nHours + "," + consumed + "," + remaining;
 		}
 	}
 }

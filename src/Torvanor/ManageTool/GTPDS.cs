@@ -137,14 +137,14 @@ namespace Torvanor.ManageTool
             LoadToolTips();
 
             BindEvent();
-            Load += new EventHandler(MainForm_Load);
+            Load += new EventHandler(GTPDS_Load);
 
             // SetDefaultValue must run first: it allocates Command_List, and without it this
             // assignment would fail.
             Command_List[0] = GetCommandText();
         }
         public CommandGTPDS[] GTPDS_List = new CommandGTPDS[1];
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTPDS_Load(object sender, EventArgs e)
         {
             
         }

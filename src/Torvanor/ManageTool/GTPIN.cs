@@ -121,7 +121,7 @@ namespace Torvanor.ManageTool
             base.LoadControls(this);
             base.LoadToolTips();
             base.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTPIN_Load);
             // Must follow SetDefaultValue, which allocates Command_List. It also fills
             // GTPIN_List[0], which the list getters index into.
             Command_List[0] = GetCommandText();
@@ -130,7 +130,7 @@ namespace Torvanor.ManageTool
 
         #region 事件.
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTPIN_Load(object sender, EventArgs e)
         {
 
         }

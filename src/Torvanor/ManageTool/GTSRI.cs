@@ -29,13 +29,13 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             this.BindEvent();
 
-            this.Load += new EventHandler(this.MainForm_Load);
+            this.Load += new EventHandler(this.GTSRI_Load);
 
             this.Command_List[0] = this.GetCommandText();
         }
 
         #region 事件
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTSRI_Load(object sender, EventArgs e)
         {
         }
         private void AT_Command_Text_Changed(object sender, EventArgs e)

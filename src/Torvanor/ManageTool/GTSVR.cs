@@ -255,12 +255,12 @@ namespace Torvanor.ManageTool
             base.LoadToolTips();
             base.BindEvent();
 
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTSVR_Load);
 
             Command_List[0] = GetCommandText();
         }
 
-        void MainForm_Load(object sender, EventArgs e)
+        void GTSVR_Load(object sender, EventArgs e)
         {
         }
 

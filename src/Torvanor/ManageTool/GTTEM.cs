@@ -17,12 +17,12 @@ namespace Torvanor.ManageTool
             LoadToolTips();
             BindEvent();
 
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.GTTEM_Load);
 
             Command_List[0] = GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTTEM_Load(object sender, EventArgs e)
         {
         }
 

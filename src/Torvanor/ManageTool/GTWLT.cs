@@ -475,14 +475,14 @@ namespace Torvanor.ManageTool
 			
 			BindEvent();							
 			
-			this.Load += new EventHandler(MainForm_Load);
+			this.Load += new EventHandler(GTWLT_Load);
 			
 			// Command_List is only allocated in SetDefaultValue, so this line must stay after that
 			// call.
 			Command_List[0] = this.GetCommandText();
 		}
 		
-		void MainForm_Load(object sender, System.EventArgs e)
+		void GTWLT_Load(object sender, System.EventArgs e)
 		{
 			
 		}
@@ -607,9 +607,9 @@ namespace Torvanor.ManageTool
 					// The first "=" becomes "," so the key splits like the other fields. Field 2
 					// is then the filter, fields 3 and 4 are Start and End, and the numbers begin
 					// at field 5.
-					int intP=text.IndexOf("=");
-					text = text.Remove(intP,1);
-					text=text.Insert(intP,",");
+					int index=text.IndexOf("=");
+					text = text.Remove(index,1);
+					text=text.Insert(index,",");
 					
 					p_Bodys = text.Split(new char[] { ',' });
 					
@@ -748,17 +748,17 @@ namespace Torvanor.ManageTool
 		/// </summary>
 		string GetListText(int _start,int _end,ref int index,string[] strBodys)
 		{
-			string p_number=string.Empty;
+			string p_List=string.Empty;
 			
 			for(int i=_start;i<=_end;i++)
 			{
-				p_number += strBodys[index]+",";
+				p_List += strBodys[index]+",";
 				index++;
 			}
 			
-			p_number = p_number.Substring(0,p_number.Length-1);
+			p_List = p_List.Substring(0,p_List.Length-1);
 			
-			return p_number.ToString();
+			return p_List.ToString();
 		}
 		
 	}

@@ -102,11 +102,11 @@ namespace Torvanor.ManageTool
         [STAThread]
         static void Main()
         {
-            bool isRuning;
-            // isRuning is true only when this process created the mutex. Keeping it in a static
+            bool createdNew;
+            // createdNew is true only when this process created the mutex. Keeping it in a static
             // field holds the name for the life of the process.
-            mutexApp = new System.Threading.Mutex(false, System.Reflection.Assembly.GetExecutingAssembly().FullName, out isRuning);
-            if (!isRuning)
+            mutexApp = new System.Threading.Mutex(false, System.Reflection.Assembly.GetExecutingAssembly().FullName, out createdNew);
+            if (!createdNew)
             {
                 MessageBox.Show("The program is running currently, you can't open more than one this program!", SOFTWARE_NAME, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;

@@ -114,8 +114,8 @@ namespace Torvanor.ManageTool
             {
                 for (var i = m_nControlCount; i > 0; i--)
                 {
-                    var strData = string.Format("ATCmdLine{0}", i);
-                    ListCmdLine[strData] = new CmdLineSetting();
+                    var strName = string.Format("ATCmdLine{0}", i);
+                    ListCmdLine[strName] = new CmdLineSetting();
                 }
             }
             foreach (var control in PanFillRight.Controls)
@@ -186,11 +186,11 @@ namespace Torvanor.ManageTool
             {
                 if (control is ATCmdLineSetting)
                 {
-                    var sds = new CmdLineSetting();
+                    var setting = new CmdLineSetting();
                     var atCmd = (ATCmdLineSetting)control;
-                    sds.CmdLine = atCmd.CmdLine;
-                    sds.CmdID = atCmd.CmdID;
-                    ListCmdLine[atCmd.Name] = sds;
+                    setting.CmdLine = atCmd.CmdLine;
+                    setting.CmdID = atCmd.CmdID;
+                    ListCmdLine[atCmd.Name] = setting;
                     
                 }
             }
@@ -203,10 +203,10 @@ namespace Torvanor.ManageTool
         {
             // The sender is the line's key string, not the control. It must match a Name in
             // dicUCList.
-            var index = sender as string;
-            var strCmdLIne =dicUCList[index].CmdLine;
+            var name = sender as string;
+            var strCmdLine =dicUCList[name].CmdLine;
             if (chbSendNewLine.Checked)
-                Program.mainForm.OpenTIMER_StartCommand(strCmdLIne);
+                Program.mainForm.OpenTIMER_StartCommand(strCmdLine);
         }
 
         private void btnSend_Click(object sender, EventArgs e)
@@ -264,17 +264,17 @@ namespace Torvanor.ManageTool
                 // up at the top of the panel. Location is ignored while docked.
                 for (var i = m_nControlCount; i > 0; i--)
                 {
-                    var strData = string.Format("ATCmdLine{0}", i);
-                    var strData2 = i.ToString();
+                    var strName = string.Format("ATCmdLine{0}", i);
+                    var strID = i.ToString();
                     // The Name ATCmdLineN is both the dicUCList key and the key in the saved
                     // configuration.
-                    var aTCmdLineSetting = new ATCmdLineSetting("", strData2)
+                    var aTCmdLineSetting = new ATCmdLineSetting("", strID)
                     {
                         Location = new Point(20, 21 * i),
-                        Name = strData,
+                        Name = strName,
                         Size = new Size(180, 21),
                         TabIndex = i,
-                        Text = strData2,
+                        Text = strID,
                         Dock = DockStyle.Top
                     };
                     aTCmdLineSetting.OnSendEvent += ATCmdLine_SendEvent;
