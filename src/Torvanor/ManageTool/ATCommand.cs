@@ -89,15 +89,15 @@ namespace Torvanor.ManageTool
             {
                 cmd = cmd.Substring(0, index) + GetSerialNumber() + "$";
             }
-            switch ((int)this.Type)
+            switch (this.Type)
             {                
-                case (int)CommandType.ComplexCommand:
+                case CommandType.ComplexCommand:
                     // Complex commands run before the last default entry, so "AT+ESLP=8" stays
                     // last.
                     List<string> listCmd = new List<string> { cmd };
                     this._ListCommand.InsertRange(this._ListCommand.Count - 1, listCmd);
                     break;
-                case (int)CommandType.SingleCommand:
+                case CommandType.SingleCommand:
                     this._ListCommand.Clear();
                     this._ListCommand.Add(cmd);
                     break;
@@ -128,15 +128,15 @@ namespace Torvanor.ManageTool
                 }
             }
 
-            switch ((int)this.Type)
+            switch (this.Type)
             {
 
-                case (int)CommandType.ComplexCommand:
+                case CommandType.ComplexCommand:
                     // Entries go in before the last default entry, so "AT+ESLP=8" stays last.
                     this._ListCommand.InsertRange(this._ListCommand.Count - 1, listcmd);
                     break;
 
-                case (int)CommandType.SingleCommand:
+                case CommandType.SingleCommand:
                     this._ListCommand.Clear();
                     // The caller's list object becomes this command's list.
                     this._ListCommand = listcmd;

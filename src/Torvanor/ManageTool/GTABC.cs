@@ -111,8 +111,8 @@ namespace Torvanor.ManageTool
 
         private void SetDefaultValue()
         {
-            CommandName = LB_CommandTitle.Text; ;
-            Command_List = new string[1]; ;
+            CommandName = LB_CommandTitle.Text;
+            Command_List = new string[1];
             UpdatedCommand_List = new string[1];
         }
 

@@ -361,7 +361,7 @@ namespace Torvanor.ManageTool
                 // GSM Report carries two values in one hex field. Bits 14-15 hold the combo choice
                 // (0, 0x4000, 0x8000, 0xC000) and the lower bits hold the report mask.
                 int nGsmReport = Convert.ToInt32(command.GSMReport, 16);
-                int nGSMReportIndex = new System.Linq.EnumerableQuery<int>(nEGPRSReport).ToList<int>().IndexOf(nGsmReport & 0xC000);
+                int nGSMReportIndex = Array.IndexOf(nEGPRSReport, nGsmReport & 0xC000);
                 // A top-bit pattern not found in nEGPRSReport falls back to choice 0 instead of
                 // leaving the combo unset.
                 CB_GTCFG_GSMReport.SelectedIndex = (nGSMReportIndex == -1) ? 0 : nGSMReportIndex;

@@ -229,7 +229,7 @@ namespace Torvanor.ManageTool
                     //添加号码列表
                     for (int i = 3; i <= 5; i++)
                     {
-                        listStrBodys.AddRange(new string[] { strBodys[i] });
+                        listStrBodys.Add(strBodys[i]);
                     }
 
                     //获取起始和结束索引
@@ -360,7 +360,7 @@ namespace Torvanor.ManageTool
             }
             listParams = listParams.Substring(0, listParams.Length - 1);
 
-            return listParams.ToString();
+            return listParams;
         }
         #endregion
     }

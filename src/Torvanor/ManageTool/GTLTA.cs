@@ -76,7 +76,6 @@ namespace Torvanor.ManageTool
 
         public override string GetCommandText()
         {
-            string strResult = null;
             try
             {
                 // If any part throws, for example ReportMode with no selection (index -1), the
@@ -95,8 +94,7 @@ namespace Torvanor.ManageTool
                 Program.WriteSystemLog(ex);
             }
 
-            strResult = GTLTA_List[0].ToString();
-            return strResult;
+            return GTLTA_List[0].ToString();
         }
 
 

@@ -639,8 +639,7 @@ namespace Torvanor.ManageTool
 				
 				for(int i=3;i<=12;i++)
 				{
-					string[] p_Body={p_Bodys[i]};
-					p_listBody.AddRange(p_Body);
+					p_listBody.Add(p_Bodys[i]);
 				}
 				
 				int p_PhoneNumStart = 0;
@@ -758,7 +757,7 @@ namespace Torvanor.ManageTool
 			
 			p_List = p_List.Substring(0,p_List.Length-1);
 			
-			return p_List.ToString();
+			return p_List;
 		}
 		
 	}
