@@ -299,22 +299,22 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTGLM GTGLM = null;
+                CommandGTGLM command = null;
                 if (GTGLM_List[0] == null)
                 {
-                    GTGLM = new CommandGTGLM();
+                    command = new CommandGTGLM();
                 }
                 else
                 {
-                    GTGLM = GTGLM_List[0];
+                    command = GTGLM_List[0];
                 }
 
-                CB_GTGLM_GoogleMode.SelectedIndex = int.Parse(GTGLM.GoogleMode);
+                CB_GTGLM_GoogleMode.SelectedIndex = int.Parse(command.GoogleMode);
 
-                NUD_GTGLM_PhoneNumberStart.Value = int.Parse(GTGLM.PhoneNumberStart);
-                NUD_GTGLM_PhoneNumberEnd.Value = int.Parse(GTGLM.PhoneNumberEnd);
+                NUD_GTGLM_PhoneNumberStart.Value = int.Parse(command.PhoneNumberStart);
+                NUD_GTGLM_PhoneNumberEnd.Value = int.Parse(command.PhoneNumberEnd);
 
-                string[] directNumberList = GTGLM.DirectNumberList.Split(new char[] { ',' });
+                string[] directNumberList = command.DirectNumberList.Split(new char[] { ',' });
                 int directIdex = 0;
 
                 // Visits all three boxes. Boxes inside start..end take list entries in order, and
@@ -323,7 +323,7 @@ namespace Torvanor.ManageTool
                 for (int i = (int)NUD_GTGLM_PhoneNumberStart.Minimum; i <= NUD_GTGLM_PhoneNumberEnd.Maximum; i++)
                 {
                     string strKey = string.Format("GTGLM_Number{0}", i);
-                    if (i >= int.Parse(GTGLM.PhoneNumberStart) && i <= int.Parse(GTGLM.PhoneNumberEnd))
+                    if (i >= int.Parse(command.PhoneNumberStart) && i <= int.Parse(command.PhoneNumberEnd))
                     {
                         ControlToolTips[strKey].Text = directNumberList[directIdex];
                         directIdex++;

@@ -187,11 +187,11 @@ namespace Torvanor.ManageTool
                 NUD_GTLTA_Duration.Value = int.Parse(mCommand.Duration);
                 NUD_GTLTA_SendInterval.Value = int.Parse(mCommand.SendInterval);
                 CB_GTLTA_EndReport.SelectedIndex = int.Parse(mCommand.EndReport);
-                int temIndex = sReportMode.ToList().IndexOf(mCommand.ReportMode);
+                int selectedIndex = sReportMode.ToList().IndexOf(mCommand.ReportMode);
                 // If the stored report mode is not in sReportMode, the selection falls back to the
                 // index of the ReportMode default of a new CommandGTLTA.
-                int temIndex2 = sReportMode.ToList().IndexOf(new CommandGTLTA().ReportMode);
-                CB_GTLTA_ReportMode.SelectedIndex = temIndex==-1? temIndex2 : temIndex;
+                int defaultIndex = sReportMode.ToList().IndexOf(new CommandGTLTA().ReportMode);
+                CB_GTLTA_ReportMode.SelectedIndex = selectedIndex==-1? defaultIndex : selectedIndex;
                
             }
             catch (Exception)

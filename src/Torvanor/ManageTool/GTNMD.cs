@@ -191,10 +191,10 @@ namespace Torvanor.ManageTool
                 NUD_GTNMD_MovementDuration.Value = int.Parse(command.MovementDuration);
                 NUD_GTNMD_MovementThreshold.Value = int.Parse(command.MovementThreshold);
                 NUD_GTNMD_RestSendInterval.Value = int.Parse(command.RestSendInterval);
-                int i = sReportMode.ToList().IndexOf(command.ReportMode);
-                int j = sReportMode.ToList().IndexOf(new CommandGTNMD().ReportMode);
+                int selectedIndex = sReportMode.ToList().IndexOf(command.ReportMode);
+                int defaultIndex = sReportMode.ToList().IndexOf(new CommandGTNMD().ReportMode);
                 // An unknown report mode falls back to the default's position instead of -1.
-                CB_GTNMD_ReportMode.SelectedIndex = i == -1 ? j : i;
+                CB_GTNMD_ReportMode.SelectedIndex = selectedIndex == -1 ? defaultIndex : selectedIndex;
             }
             catch (Exception)
             {

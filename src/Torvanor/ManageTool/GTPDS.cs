@@ -152,8 +152,8 @@ namespace Torvanor.ManageTool
         private void SetDefaultValue()
         {
             this.CommandName = this.LB_CommandTitle.Text;
-            CommandGTPDS GTPDS = new CommandGTPDS();
-            CB_GTPDS_Mode.SelectedIndex = int.Parse(GTPDS.Mode);
+            CommandGTPDS command = new CommandGTPDS();
+            CB_GTPDS_Mode.SelectedIndex = int.Parse(command.Mode);
 
             // The designer's bit size of 11 is overridden here, so the mask spans 32 bits.
             CLB_GTPDS_Mask.MaskBitSize = 32;
@@ -161,7 +161,7 @@ namespace Torvanor.ManageTool
             // to 3.
             CLB_GTPDS_Mask.RealIndex = new int[] { 0, 3, 4, 15 };
             // Padding to 8 hex digits matches the 32-bit mask size set above.
-            CLB_GTPDS_Mask.HexValue = GTPDS.Mask.PadLeft(8, '0');
+            CLB_GTPDS_Mask.HexValue = command.Mask.PadLeft(8, '0');
 
             // Each list holds exactly one command, and index 0 is the only slot the rest of this
             // class uses.
@@ -240,11 +240,11 @@ namespace Torvanor.ManageTool
                 // name, password, Mode "1" and Mask "8".
                 if (type.Equals(Program.strConfigFile))
                 {
-                    int i = text.IndexOf("=");
+                    int index = text.IndexOf("=");
                     // If there is no '=', IndexOf returns -1 and Remove throws. The catch below
                     // then logs it and returns false.
-                    text = text.Remove(i, 1);
-                    text = text.Insert(i, ",");
+                    text = text.Remove(index, 1);
+                    text = text.Insert(index, ",");
                 }
 
                 strList = text.Split(',');
@@ -273,20 +273,20 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTPDS GTPDS = null;
+                CommandGTPDS command = null;
                 if (GTPDS_List[0] == null)
                 {
-                    GTPDS = new CommandGTPDS();
+                    command = new CommandGTPDS();
                 }
                 else
                 {
-                    GTPDS = GTPDS_List[0];
+                    command = GTPDS_List[0];
                 }
 
                 // Mode must parse as an integer index into the three combo entries. A parse or
                 // range error is logged and leaves the controls unchanged.
-                CB_GTPDS_Mode.SelectedIndex = int.Parse(GTPDS.Mode);
-                CLB_GTPDS_Mask.HexValue = GTPDS.Mask.PadLeft(8, '0');
+                CB_GTPDS_Mode.SelectedIndex = int.Parse(command.Mode);
+                CLB_GTPDS_Mask.HexValue = command.Mask.PadLeft(8, '0');
             }
             catch (Exception)
             {

@@ -245,9 +245,9 @@ namespace Torvanor.ManageTool
                 // Remove throws and the method returns false.
                 if (type.Equals(Program.strConfigFile))
                 {
-                    int j = text.IndexOf("=");
-                    text = text.Remove(j, 1);
-                    text = text.Insert(j, ",");
+                    int index = text.IndexOf("=");
+                    text = text.Remove(index, 1);
+                    text = text.Insert(index, ",");
                 }
                 par = text.Split(',');
 

@@ -272,34 +272,34 @@ namespace Torvanor.ManageTool
         {
             try
             {
-                CommandGTSRI CommandGTSRI = null;
+                CommandGTSRI command = null;
                 if (this.GTSRI_List[0] == null)
                 {
-                    CommandGTSRI = new CommandGTSRI();
+                    command = new CommandGTSRI();
                 }
                 else
                 {
-                    CommandGTSRI = this.GTSRI_List[0];
+                    command = this.GTSRI_List[0];
                 }
 
-                this.CB_GTSRI_ReportMode.SelectedIndex = int.Parse(CommandGTSRI.ReportMode);
-                this.CB_GTSRI_ManualNetreg.SelectedIndex = int.Parse(CommandGTSRI.ManualNetreg);
-                int index = this.sBufferMode.ToList().IndexOf(CommandGTSRI.BufferMode);
-                int indexDefalt = this.sBufferMode.ToList().IndexOf(new CommandGTSRI().BufferMode);
+                this.CB_GTSRI_ReportMode.SelectedIndex = int.Parse(command.ReportMode);
+                this.CB_GTSRI_ManualNetreg.SelectedIndex = int.Parse(command.ManualNetreg);
+                int index = this.sBufferMode.ToList().IndexOf(command.BufferMode);
+                int defaultIndex = this.sBufferMode.ToList().IndexOf(new CommandGTSRI().BufferMode);
                 // An unknown Buffer Mode falls back to the default's position instead of failing.
-                this.CB_GTSRI_BufferMode.SelectedIndex = index == -1 ? indexDefalt : index;
-                this.TB_GTSRI_MainServerIP.Text = CommandGTSRI.MainServerIP;
-                this.NUD_GTSRI_MainServerPort.Value = int.Parse(CommandGTSRI.MainServerPort);
-                this.TB_GTSRI_BackupServerIP.Text = CommandGTSRI.BackupServerIP;
-                this.NUD_GTSRI_BackupServerPort.Value = int.Parse(CommandGTSRI.BackupServerPort);
-                this.TB_GTSRI_SMSGateway.Text = CommandGTSRI.SMSGateway;
-                this.NUD_GTSRI_HeartbeatInterval.Value = int.Parse(CommandGTSRI.HeartbeatInterval);
-                this.CB_GTSRI_SACKEnable.SelectedIndex = int.Parse(CommandGTSRI.SACKEnable);
+                this.CB_GTSRI_BufferMode.SelectedIndex = index == -1 ? defaultIndex : index;
+                this.TB_GTSRI_MainServerIP.Text = command.MainServerIP;
+                this.NUD_GTSRI_MainServerPort.Value = int.Parse(command.MainServerPort);
+                this.TB_GTSRI_BackupServerIP.Text = command.BackupServerIP;
+                this.NUD_GTSRI_BackupServerPort.Value = int.Parse(command.BackupServerPort);
+                this.TB_GTSRI_SMSGateway.Text = command.SMSGateway;
+                this.NUD_GTSRI_HeartbeatInterval.Value = int.Parse(command.HeartbeatInterval);
+                this.CB_GTSRI_SACKEnable.SelectedIndex = int.Parse(command.SACKEnable);
                 // Any positive number counts as enabled, not only "1".
-                this.CHB_GTSRI_SMSACKEnable.Checked = int.Parse(CommandGTSRI.SMSACKEnable) > 0;
-                this.NUD_GTSRI_PSMNetworkHoldTime.Value = int.Parse(CommandGTSRI.PSMNetworkHoldTime);
-                this.CB_GTSRI_ProtocolFormat.SelectedIndex = int.Parse(CommandGTSRI.ProtocolFormat);
-                this.CHB_GTSRI_TLSEnable.Checked = int.Parse(CommandGTSRI.TLSEnable) > 0;
+                this.CHB_GTSRI_SMSACKEnable.Checked = int.Parse(command.SMSACKEnable) > 0;
+                this.NUD_GTSRI_PSMNetworkHoldTime.Value = int.Parse(command.PSMNetworkHoldTime);
+                this.CB_GTSRI_ProtocolFormat.SelectedIndex = int.Parse(command.ProtocolFormat);
+                this.CHB_GTSRI_TLSEnable.Checked = int.Parse(command.TLSEnable) > 0;
             }
             catch (Exception)
             {

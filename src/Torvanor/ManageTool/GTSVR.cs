@@ -378,12 +378,12 @@ namespace Torvanor.ManageTool
                 // Only fields 2 to 7 are used. Fewer than eight fields throws and returns false.
                 GTSVR_List[0] = new CommandGTSVR()
                 {
-                    Mode = configure_List[2].ToString(),
-                    TargetMACAddress = configure_List[3].ToString(),
-                    ConnectInterval = configure_List[4].ToString(),
-                    ConnectFailCount = configure_List[5].ToString(),
-                    TargetIMEI = configure_List[6].ToString(),
-                    ContinuousModeSwitch = configure_List[7].ToString(),
+                    Mode = configure_List[2],
+                    TargetMACAddress = configure_List[3],
+                    ConnectInterval = configure_List[4],
+                    ConnectFailCount = configure_List[5],
+                    TargetIMEI = configure_List[6],
+                    ContinuousModeSwitch = configure_List[7],
                 };
 
                 // Both lists get the text rebuilt from the parsed entry, not the raw input.
@@ -416,7 +416,7 @@ namespace Torvanor.ManageTool
                 }
                 else
                 {
-                    temp = GTSVR_List[0] as CommandGTSVR;
+                    temp = GTSVR_List[0];
                 }
                 CB_GTSVR_Mode.SelectedIndex = Int32.Parse(temp.Mode);
                 TB_GTSVR_TargetMACAddress.Text = temp.TargetMACAddress;
