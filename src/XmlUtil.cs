@@ -36,24 +36,24 @@ public class XmlUtil
 
     public static string Serializer(Type type, object obj)
     {
-        MemoryStream Stream = new MemoryStream();
+        MemoryStream stream = new MemoryStream();
         XmlSerializer xml = new XmlSerializer(type);
         try
         {
             //将对象序列化输出到流
-            xml.Serialize(Stream, obj);
+            xml.Serialize(stream, obj);
         }
         catch (InvalidOperationException)
         {
             throw;
         }
         // Serialize leaves the position at the end, and reading from there would yield nothing.
-        Stream.Position = 0;
-        StreamReader sr = new StreamReader(Stream);
+        stream.Position = 0;
+        StreamReader sr = new StreamReader(stream);
         string str = sr.ReadToEnd();
 
         sr.Dispose();
-        Stream.Dispose();
+        stream.Dispose();
 
         return str;
     }

@@ -17,7 +17,7 @@ namespace WinProtocol.Protocols
         int m_iLength;
         int m_iStartIndex;
         /// <summary>
-        /// This constructor is used to create an instance of _Circular Class to with the buffer size(int type).
+        /// This constructor is used to create an instance of Circular class with the buffer size(int type).
         /// </summary>
         /// <param name="iLength"> Integer buffer length .</param>
         public Circular(int iLength)
@@ -43,17 +43,17 @@ namespace WinProtocol.Protocols
         /// </summary>
         /// <param name="arrSource"> The Byte array.</param>
         /// <param name="iStartIndex"> The integer array offset.</param>
-        /// <param name="iLenght"> The integer number of bytes to copy.</param>
+        /// <param name="iLength"> The integer number of bytes to copy.</param>
         /// <returns><b>Byte array</b></returns>
-        public static byte[] CopyArray(byte[] arrSource, int iStartIndex, int iLenght)
+        public static byte[] CopyArray(byte[] arrSource, int iStartIndex, int iLength)
         {
-            // Returns null for a null source. There is no bounds check, so iStartIndex + iLenght
+            // Returns null for a null source. There is no bounds check, so iStartIndex + iLength
             // past the source end throws IndexOutOfRangeException.
             byte[] temp = null;
             if (arrSource != null)
             {
-                temp = new byte[iLenght];
-                for (int i = 0; i < iLenght; i++)
+                temp = new byte[iLength];
+                for (int i = 0; i < iLength; i++)
                 {
 
                     temp[i] = arrSource[iStartIndex + i];

@@ -21,7 +21,6 @@ namespace WinProtocol.Protocols
             m_bCustomEndPattern=false;
             m_arrStartPrefix = new byte[][] { new byte[] { (Byte)'!' }, new byte[] { (Byte)'$' } };
             m_bCheckMandatory = true;
-            m_bUseUtf8Escape = false;
             // The two public constructors leave UTF-8 escaping on. Write then encodes strings as
             // UTF-8, and "{n}" length markers hide prefix and end bytes inside their data. The
             // protected constructors leave it off.
@@ -36,7 +35,6 @@ namespace WinProtocol.Protocols
             m_bCustomEndPattern=false;
             m_arrStartPrefix=arrStartPrefix;
             m_bCheckMandatory = true;
-            m_bUseUtf8Escape = false;
             m_bUseUtf8Escape = true;
         }
         /// <summary>
@@ -55,7 +53,6 @@ namespace WinProtocol.Protocols
             m_bUseUtf8Escape = false;
             m_arrEndPattern = new byte[][] { Circular.StringToByteArray(strEndPattern) };
             m_bCustomEndPattern = true;
-            m_bUseUtf8Escape = false;
         }
         protected Parser(string[] arrStartPattern,string strEndPattern)
         {
@@ -81,7 +78,6 @@ namespace WinProtocol.Protocols
                 m_arrEndPattern=new byte[][] { Circular.StringToByteArray(strEndPattern) };
                 m_bCustomEndPattern=true;
             }
-            m_bUseUtf8Escape = false;
         }
         protected Parser(string[] arrStartPattern,string[] arrEndPattern)
         {
@@ -110,7 +106,6 @@ namespace WinProtocol.Protocols
                 }
                 m_bCustomEndPattern = true;
             }
-            m_bUseUtf8Escape = false;
         }
 
         // Methods
@@ -120,9 +115,9 @@ namespace WinProtocol.Protocols
             // Lowercase a to f are shifted to uppercase by subtracting 32, so one formula handles
             // both cases. For example, '3','f' gives 0x3F (63). Other characters are not checked.
             if(byteAsciiHi>='a' && byteAsciiHi<='f')
-                byteAsciiHi-=(byte)32;
+                byteAsciiHi-=32;
             if(byteAsciiLo>='a' && byteAsciiLo<='f')
-                byteAsciiLo-=(byte)32;
+                byteAsciiLo-=32;
 
             return (byte)(
                 (byteAsciiHi>='0'&&byteAsciiHi<='9'?
@@ -158,7 +153,7 @@ namespace WinProtocol.Protocols
         /// four decimal digits, and the n bytes after '}' are data. For "{3}abc", offsets 3 to 5
         /// are escaped. This is only active when UTF-8 escaping is on.
         /// </summary>
-        private bool m_IsEscaped(int iIndexEscaped)
+        private bool IsEscaped(int iIndexEscaped)
         {
             bool result = false;
             if (m_bUseUtf8Escape)
@@ -166,7 +161,7 @@ namespace WinProtocol.Protocols
                 int index = 0;
                 int indexEnd = 0;
                 bool bTryAgain = true;
-                while (!result && bTryAgain != false)
+                while (!result && bTryAgain)
                 {
                     bTryAgain = false;
 
@@ -281,7 +276,7 @@ namespace WinProtocol.Protocols
                         if (indexEndPattern == -1)
                             break;
 
-                        if (!m_IsEscaped(indexEndPattern))
+                        if (!IsEscaped(indexEndPattern))
                         {
                             m_iUsedEndPatternIndex = iEndIndex;
                             break;
@@ -302,7 +297,7 @@ namespace WinProtocol.Protocols
                         while ((indexStartPrefix = m_cirbuf.FindData(m_arrStartPrefix, indexStartPrefix)) > 0 &&
                             (indexEndPattern == -1 || indexStartPrefix < indexEndPattern))
                         {
-                            if (!m_IsEscaped(indexStartPrefix))
+                            if (!IsEscaped(indexStartPrefix))
                             {
                                 break;
                             }
@@ -333,7 +328,7 @@ namespace WinProtocol.Protocols
                             // sentence. This only applies with the default end patterns.
                             if (indexEndPattern != -1)
                             {
-                                if (m_IsEscaped(indexEndPattern))
+                                if (IsEscaped(indexEndPattern))
                                 {
                                     indexEndPattern = -1;
                                 }
@@ -376,7 +371,7 @@ namespace WinProtocol.Protocols
                         // one passes the checksum.
                         while ((index = m_cirbuf.FindData((byte)0x7E, index + 1)) != -1)
                         {
-                            if (!m_IsEscaped(index + 1))
+                            if (!IsEscaped(index + 1))
                             {
                                 arrSentence = m_cirbuf.ReadAndAppend(index + 3, m_arrEndPattern[0], true);
 
@@ -406,7 +401,7 @@ namespace WinProtocol.Protocols
 
                     }
                 }
-            } while (result == null && bTryAgain != false);
+            } while (result == null && bTryAgain);
 
             return result;
         }
