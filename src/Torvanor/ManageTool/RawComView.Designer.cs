@@ -30,7 +30,7 @@ namespace Torvanor.ManageTool
             this.show100MessagesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.show200MessagesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.show500MessagesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.showNoLimitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.show1000MessagesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TSB_AutoScroll = new System.Windows.Forms.ToolStripDropDownButton();
             this.TSMI_EnableAutoScroll = new System.Windows.Forms.ToolStripMenuItem();
             this.TSB_Save = new System.Windows.Forms.ToolStripButton();
@@ -129,7 +129,7 @@ namespace Torvanor.ManageTool
             this.show100MessagesToolStripMenuItem,
             this.show200MessagesToolStripMenuItem,
             this.show500MessagesToolStripMenuItem,
-            this.showNoLimitToolStripMenuItem});
+            this.show1000MessagesToolStripMenuItem});
             this.TSB_Show.Image = ((System.Drawing.Image)(resources.GetObject("TSB_Show.Image")));
             this.TSB_Show.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.TSB_Show.Name = "TSB_Show";
@@ -170,13 +170,13 @@ namespace Torvanor.ManageTool
             this.show500MessagesToolStripMenuItem.Tag = "500";
             this.show500MessagesToolStripMenuItem.Text = "Show 500 Messages";
             // 
-            // showNoLimitToolStripMenuItem
+            // show1000MessagesToolStripMenuItem
             // 
-            this.showNoLimitToolStripMenuItem.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.showNoLimitToolStripMenuItem.Name = "showNoLimitToolStripMenuItem";
-            this.showNoLimitToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
-            this.showNoLimitToolStripMenuItem.Tag = "1000";
-            this.showNoLimitToolStripMenuItem.Text = "Show 1000 Messages";
+            this.show1000MessagesToolStripMenuItem.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.show1000MessagesToolStripMenuItem.Name = "show1000MessagesToolStripMenuItem";
+            this.show1000MessagesToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
+            this.show1000MessagesToolStripMenuItem.Tag = "1000";
+            this.show1000MessagesToolStripMenuItem.Text = "Show 1000 Messages";
             // 
             // TSB_AutoScroll
             // 
@@ -362,7 +362,7 @@ namespace Torvanor.ManageTool
         private System.Windows.Forms.ToolStripMenuItem show100MessagesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem show200MessagesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem show500MessagesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem showNoLimitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem show1000MessagesToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton TSB_Save;
         private System.Windows.Forms.ToolStripDropDownButton TSB_AutoScroll;
         private System.Windows.Forms.ToolStripMenuItem TSMI_EnableAutoScroll;
